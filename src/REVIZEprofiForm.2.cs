@@ -9,9 +9,7 @@ using System.Text.RegularExpressions;
 using System.Text;
 using System.Security.Cryptography;
 using MWCommon;
-using ExCheckListBox;
-using CycleButton;
-using Interop.FastReport;
+using MS.Buttons;
 using MWControls;
 
 namespace RevizeProfi

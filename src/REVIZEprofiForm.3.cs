@@ -955,8 +955,8 @@ namespace RevizeProfi
                     ShowSlozka(id, false);
                     break;
                 case 'P':
-                    Rights |= RightsEnum.AddSlozka | RightsEnum.AddSpotrebic |
-                        RightsEnum.Delete | RightsEnum.Copy;
+                    Rights |= RightsEnum.AddMereni | RightsEnum.Clone |
+                        RightsEnum.Cut | RightsEnum.Copy;
                     
                     ShowSpotrebic(id, false);
                     break;

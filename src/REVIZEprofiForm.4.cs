@@ -8,8 +8,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections;
-using RevizeProfi.Fx;
-using RevizeProfi.SQLite;
 using AMS.TextBox;
 using System.Text.RegularExpressions;
 using System.Globalization;

@@ -14,13 +14,6 @@ namespace RevizeProfi
 {
   public partial class REVIZEprofiForm : Form
   {
-    ContextMenuStrip contextMenuStrip1;
-    TextBox merPZTextBox;
-    TextBox merPCTextBox;
-    public MWControls.MWTreeView treeView1;
-    TextBox merCosFiTextBox;
-    TreeNode lastNode = null;
-    Hashtable mezniHodnoty;
 
 
     #region CSV

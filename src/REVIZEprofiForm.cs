@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using AMSCommon;
 using FastReport;
 using LumenWorks.Framework.IO.Csv;
 using MS.Buttons;
-using RevizeProfi.SqlCeDataSource;
 
 namespace RevizeProfi
 {

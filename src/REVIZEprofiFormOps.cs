@@ -5,9 +5,8 @@ using System.Windows.Forms;
 using System.Collections;
 using MWControls;
 using AMS.TextBox;
-using CycleButton;
+using MS.Buttons;
 using SQLOps;
-using ExCheckListBox;
 
 namespace RevizeProfi
 {
@@ -96,7 +95,7 @@ namespace RevizeProfi
 			int ret = 0;
 			int zakID = 0, treeParID = 0;
 			RevizeNode trNode = (RevizeNode)lastNode.Tag;
-			if (trNode.Typ == RevizeNode.NodeType.Zakaznik)
+			if (trNode.Typ == RevizeNodeType.Zakaznik)
 			{
 				zakID = (int)trNode.ID;
 			}

@@ -171,7 +171,7 @@ namespace RevizeProfi
 
     private void ReloadForms()
     {
-      DirectoryInfo dir = new DirectoryInfo(Application.StartupPath+".\\reports");
+      DirectoryInfo dir = new DirectoryInfo(Application.StartupPath+"\\reports");
       FileInfo[] files =  dir.GetFiles();
 
       listBoxForms.DisplayMember = "Name";

@@ -3,16 +3,16 @@ namespace RevizeProfi
     /// <summary>
     /// Implicit values count up from 0, so inserting a member shifts every later index.
     /// </summary>
-    enum TreeViewIcons
+    enum RevizeImageIndex
     {
-        Zakaznik = 0,
-        Umisteni,
-        SpotrebicVyhovuje,
+        NezName = 0,
+        StromName,
+        SpoOKName,
         SpotrebicVyhovujeCut,
-        SpotrebicNevyhovuje,
+        SpoWarnName,
         SpotrebicNevyhovujeCut,
-        SpotrebicObecny,
+        SpoNeZkName,
         SpotrebicObecnyCut,
-        Mereni
+        MerName
     }
 }

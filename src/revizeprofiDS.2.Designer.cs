@@ -186,32 +186,32 @@ namespace RevizeProfi {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.MERENIRowChanged != null)) {
-                    this.MERENIRowChanged(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
+                if ((this.MERENIRowChangedEvent != null)) {
+                    this.MERENIRowChangedEvent(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.MERENIRowChanging != null)) {
-                    this.MERENIRowChanging(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
+                if ((this.MERENIRowChangingEvent != null)) {
+                    this.MERENIRowChangingEvent(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.MERENIRowDeleted != null)) {
-                    this.MERENIRowDeleted(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
+                if ((this.MERENIRowDeletedEvent != null)) {
+                    this.MERENIRowDeletedEvent(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.MERENIRowDeleting != null)) {
-                    this.MERENIRowDeleting(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
+                if ((this.MERENIRowDeletingEvent != null)) {
+                    this.MERENIRowDeletingEvent(this, new MERENIRowChangeEvent(((MERENIRow)(e.Row)), e.Action));
                 }
             }
 

@@ -76,7 +76,8 @@ namespace RevizeProfi
 
         /// <summary>
         /// Clears the table and reads it again from the database, with the values in the types of
-        /// its columns. An AutoIncrement key then continues above the largest key read.
+        /// its columns. The rows keep their stored keys, so an AutoIncrement key continues above
+        /// the largest one read.
         /// </summary>
         public void Fill(DataTable table)
         {
@@ -99,11 +100,6 @@ namespace RevizeProfi
                 }
             }
             table.EndLoadData();
-            DataColumn key = table.Columns[0];
-            if (key.AutoIncrement && table.Rows.Count > 0)
-            {
-                key.AutoIncrementSeed = Convert.ToInt64(table.Compute("MAX(" + key.ColumnName + ")", "")) + 1;
-            }
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using RevizeProfi;
 using Xunit;
 
 namespace RevizeProfi.Tests

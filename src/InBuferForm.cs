@@ -517,6 +517,8 @@ namespace RevizeProfi
         /// </summary>
         private Boolean DecodeRx()
         {
+            // Mono never raises sPort.DataReceived; the timer and PrijmiData's loop fetch the bytes here.
+            if (sPort.IsOpen && sPort.BytesToRead > 0) sPort_DataReceived(sPort, null);
             // The increments below can leave RxRd at BufSize, so it wraps before it is used as an
             // index.
             if (RxRd >= BufSize) RxRd = 0;

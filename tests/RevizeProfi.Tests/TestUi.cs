@@ -37,10 +37,23 @@ namespace RevizeProfi.Tests
             {
                 work.Add(() =>
                 {
+                    // A dialog that nothing answers would wait for ever: after a minute it is
+                    // closed and the test fails.
+                    System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 60000 };
+                    watchdog.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            error = error ?? new TimeoutException("Dialog left open: " + f.Text);
+                            f.DialogResult = DialogResult.Cancel;
+                        }
+                    };
+                    watchdog.Start();
                     try { body(); }
-                    catch (Exception e) { error = e; }
+                    catch (Exception e) { error = error ?? e; }
                     finally
                     {
+                        watchdog.Dispose();
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
                         done.Set();
                     }

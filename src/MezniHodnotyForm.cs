@@ -36,12 +36,12 @@ namespace RevizeProfi
                 checkRizo.Checked = !(hodnoty.hodRizol < 0);
                 checkIL.Checked = !(hodnoty.hodIL < 0);
                 checkIT.Checked = !(hodnoty.hodIT < 0);
-                textBoxRpe.Text = checkRp.Checked ? hodnoty.hodRp.ToString("F#0.##") : "0";
-                textBoxRpe10A.Text = checkRp10A.Checked ? hodnoty.hodRp10a.ToString("F#0.##") : "0";
-                textBoxDu10A.Text = checkDu10A.Checked ? hodnoty.hodDu10a.ToString("F#0.##") : "0";
-                textBoxRizo.Text = checkRizo.Checked ? hodnoty.hodRizol.ToString("F#0.##") : "0";
-                textBoxIL.Text = checkIL.Checked ? hodnoty.hodIL.ToString("F#0.##") : "0";
-                textBoxIT.Text = checkIT.Checked ? hodnoty.hodIT.ToString("F#0.##") : "0";
+                textBoxRpe.Text = checkRp.Checked ? hodnoty.hodRp.ToString("#0.##") : "0";
+                textBoxRpe10A.Text = checkRp10A.Checked ? hodnoty.hodRp10a.ToString("#0.##") : "0";
+                textBoxDu10A.Text = checkDu10A.Checked ? hodnoty.hodDu10a.ToString("#0.##") : "0";
+                textBoxRizo.Text = checkRizo.Checked ? hodnoty.hodRizol.ToString("#0.##") : "0";
+                textBoxIL.Text = checkIL.Checked ? hodnoty.hodIL.ToString("#0.##") : "0";
+                textBoxIT.Text = checkIT.Checked ? hodnoty.hodIT.ToString("#0.##") : "0";
             }
             else
             {

@@ -45,10 +45,20 @@ namespace RevizeProfi
                 RevizeReport.Init(revizeprofiDS.Tables, Application.StartupPath + "\\fastreport\\");
 
                 // Data sources
+                // Mono's Binding constructor drops formattingEnabled, and without it a null or
+                // unparsable value throws instead of being skipped: the sources wait until every
+                // binding has it set.
+                BindingSource[] sources = { zAKAZNIKBindingSource, sPOTREBICBindingSource, sTROMBindingSource, mERENIBindingSource };
+                foreach (BindingSource bs in sources) bs.SuspendBinding();
                 this.BindZakaznik(this.zAKAZNIKBindingSource);
                 this.BindSpotrebic(this.sPOTREBICBindingSource);
                 this.BindSlozka(this.sTROMBindingSource);
                 this.BindMereni(this.mERENIBindingSource);
+                foreach (BindingSource bs in sources)
+                {
+                    bs.ResumeBinding();
+                    foreach (Binding b in bs.CurrencyManager.Bindings) b.FormattingEnabled = true;
+                }
 
                 NactiZakazniky();
 
@@ -263,11 +273,9 @@ namespace RevizeProfi
                     }
                     break;
             }
-            // The label may have changed, so the tree is sorted again inside BeginUpdate and
-            // EndUpdate to avoid flicker.
-            treeView1.BeginUpdate();
+            // The label may have changed, so the tree is sorted again; not inside BeginUpdate and
+            // EndUpdate, after which Mono's TreeView keeps showing the old order.
             treeView1.Sort();
-            treeView1.EndUpdate();
         }
 
         private void ChangeMenuItems()
@@ -700,6 +708,7 @@ namespace RevizeProfi
                 this.REVIZEprofiData.Update(this.revizeprofiDS.TECHNIK);
                 this.REVIZEprofiData.Update(this.revizeprofiDS.DODAVATEL);
                 this.REVIZEprofiData.Update(this.revizeprofiDS.POSTUPY);
+                this.REVIZEprofiData.Update(this.revizeprofiDS.SPOTREBIC);
                 this.REVIZEprofiData.Update(this.revizeprofiDS.HODNOTY);
                 ReBindRevex(this.merSerNo, this.revizeprofiDS.PRISTROJ);
                 ReBindTechnik(this.merTechnikID, this.revizeprofiDS.TECHNIK);

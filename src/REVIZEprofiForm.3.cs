@@ -530,16 +530,18 @@ namespace RevizeProfi
                 case Keys.Escape:
                     ClearSelection();
                     break;
+                // The keys follow the rights of their menu items: pasted onto anything but a
+                // location, the copies would be filed under an appliance's ID as their location.
                 case Keys.C:
-                    if (e.Control) kopMenuItem_Click(sender, new EventArgs());
+                    if (e.Control && kopMenuItem.Enabled) kopMenuItem_Click(sender, new EventArgs());
                     break;
                 case Keys.V:
                     // Ctrl + V
-                    if (e.Control) vložitMenuItem_Click(sender, new EventArgs());
+                    if (e.Control && vložitMenuItem.Enabled) vložitMenuItem_Click(sender, new EventArgs());
                     break;
                 case Keys.X:
                     // Ctrl + X
-                    if (e.Control) vyjmoutMenuItem_Click(sender, new EventArgs());
+                    if (e.Control && vyjmoutMenuItem.Enabled) vyjmoutMenuItem_Click(sender, new EventArgs());
                     break;
                 case Keys.N:
                     if (e.Control)

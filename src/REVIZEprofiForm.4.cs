@@ -405,25 +405,25 @@ namespace RevizeProfi
             this.merIpeInvTextBox.DataBindings.Add(new Binding("Text", bs, "merIpeInv", true, DataSourceUpdateMode.Never));
             this.merIpeDotykTextBox.DataBindings.Add(new Binding("Text", bs, "merIpeDotyk", true, DataSourceUpdateMode.Never));
             // A null flag shows as unchecked.
-            this.merIpeExtCheckBox.DataBindings.Add(new Binding("CheckState", bs, "merIpeExt", true, DataSourceUpdateMode.Never, false));
+            this.merIpeExtCheckBox.DataBindings.Add(new Binding("Checked", bs, "merIpeExt", true, DataSourceUpdateMode.Never, false));
             this.merIrozTextBox.DataBindings.Add(new Binding("Text", bs, "merIroz", true, DataSourceUpdateMode.Never));
             this.merIrozInvTextBox.DataBindings.Add(new Binding("Text", bs, "merIrozInv", true, DataSourceUpdateMode.Never));
             this.merIrozDotykTextBox.DataBindings.Add(new Binding("Text", bs, "merIrozDotyk", true, DataSourceUpdateMode.Never));
-            this.merIrozExtCheckBox.DataBindings.Add(new Binding("CheckState", bs, "merIrozExt", true, DataSourceUpdateMode.Never, false));
+            this.merIrozExtCheckBox.DataBindings.Add(new Binding("Checked", bs, "merIrozExt", true, DataSourceUpdateMode.Never, false));
             this.merPZTextBox.DataBindings.Add(new Binding("Text", bs, "merPZ", true, DataSourceUpdateMode.Never));
             this.merPCTextBox.DataBindings.Add(new Binding("Text", bs, "merPC", true, DataSourceUpdateMode.Never));
-            this.merPExtCheckBox.DataBindings.Add(new Binding("CheckState", bs, "merPExt", true, DataSourceUpdateMode.Never, false));
+            this.merPExtCheckBox.DataBindings.Add(new Binding("Checked", bs, "merPExt", true, DataSourceUpdateMode.Never, false));
             this.merIPTextBox.DataBindings.Add(new Binding("Text", bs, "merIP", true, DataSourceUpdateMode.Never));
             // A null merFlagUriso shows as 500.
             this.merFlagRizo.DataBindings.Add(new Binding("SelectedItem", bs, "merFlagUriso", true, DataSourceUpdateMode.Never, 500));
             this.merPrurez.DataBindings.Add(new Binding("SelectedItem", bs, "merFlagPrurez", true, DataSourceUpdateMode.Never));
-            this.merDone1.DataBindings.Add(new Binding("CheckState", bs, "merDone1", true, DataSourceUpdateMode.Never, false));
+            this.merDone1.DataBindings.Add(new Binding("Checked", bs, "merDone1", true, DataSourceUpdateMode.Never, false));
             this.merOk1.DataBindings.Add(new Binding("SelectedIndex", bs, "merOk1", true, DataSourceUpdateMode.Never, false));
             this.merPozn1.DataBindings.Add(new Binding("Text", bs, "merPozn1", true, DataSourceUpdateMode.Never));
-            this.merDone2.DataBindings.Add(new Binding("CheckState", bs, "merDone2", true, DataSourceUpdateMode.Never, false));
+            this.merDone2.DataBindings.Add(new Binding("Checked", bs, "merDone2", true, DataSourceUpdateMode.Never, false));
             this.merOk2.DataBindings.Add(new Binding("SelectedIndex", bs, "merOk2", true, DataSourceUpdateMode.Never, false));
             this.merPozn2.DataBindings.Add(new Binding("Text", bs, "merPozn2", true, DataSourceUpdateMode.Never));
-            this.merDone3.DataBindings.Add(new Binding("CheckState", bs, "merDone3", true, DataSourceUpdateMode.Never, false));
+            this.merDone3.DataBindings.Add(new Binding("Checked", bs, "merDone3", true, DataSourceUpdateMode.Never, false));
             this.merOk3.DataBindings.Add(new Binding("SelectedIndex", bs, "merOk3", true, DataSourceUpdateMode.Never, false));
             this.merPozn3.DataBindings.Add(new Binding("Text", bs, "merPozn3", true, DataSourceUpdateMode.Never));
             this.merOk4.DataBindings.Add(new Binding("SelectedIndex", bs, "merOk4", true, DataSourceUpdateMode.Never, false));

@@ -640,9 +640,9 @@ namespace RevizeProfi
 				// Below the customer node the parent ID is 0, which marks a top-level folder.
 				int parId = (trNode.Name[0] == 'S') ? int.Parse(trNode.Name.Substring(1)) : 0;
 				// Apostrophes are doubled so a folder name cannot break the Select filter;
-				// matching is by name under the same parent, so an existing folder is reused
-				// instead of duplicated.
-				DataRow[] stromRows = this.revizeprofiDS.STROM.Select(String.Format("treeText = '{0}' AND treeParID = {1}", txt == null ? txt : txt.Replace("'", "''"), parId));
+				// matching is by name under the same parent of the same customer, so an existing
+				// folder is reused instead of duplicated.
+				DataRow[] stromRows = this.revizeprofiDS.STROM.Select(String.Format("treeText = '{0}' AND treeParID = {1} AND treeZakaznikID = {2}", txt == null ? txt : txt.Replace("'", "''"), parId, zakID));
 				if (stromRows.Length == 0)
 				{
 					int sloID = InsertStromRow(parId, zakID, txt, "");

@@ -277,7 +277,7 @@ namespace RevizeProfi
 
     private void prisButton1_Click(object sender, EventArgs e)
     {
-      pRISTROJBindingSource.AddNew();
+      pRISTROJBindingSource.Position = pRISTROJBindingSource.IndexOf(pRISTROJBindingSource.AddNew());
       this.ChangeReadOnlyPristroj(false);
     }
 
@@ -315,7 +315,7 @@ namespace RevizeProfi
 
     private void techButton1_Click(object sender, EventArgs e)
     {
-      tECHNIKBindingSource.AddNew();
+      tECHNIKBindingSource.Position = tECHNIKBindingSource.IndexOf(tECHNIKBindingSource.AddNew());
       this.ChangeReadOnlyTechnik(false);
     }
 
@@ -353,7 +353,7 @@ namespace RevizeProfi
 
     private void dodButton1_Click(object sender, EventArgs e)
     {
-      dODAVATELBindingSource.AddNew();
+      dODAVATELBindingSource.Position = dODAVATELBindingSource.IndexOf(dODAVATELBindingSource.AddNew());
       this.ChangeReadOnlyDodavatel(false);
     }
 
@@ -391,7 +391,7 @@ namespace RevizeProfi
 
     private void posButton1_Click(object sender, EventArgs e)
     {
-      pOSTUPYBindingSource.AddNew();
+      pOSTUPYBindingSource.Position = pOSTUPYBindingSource.IndexOf(pOSTUPYBindingSource.AddNew());
       ChangeReadOnlyPostup(false);
     }
 

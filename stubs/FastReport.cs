@@ -1,6 +1,7 @@
 // Stand-in for FastReport (a report renderer and designer), written from this program's callers;
-// the renderer and designer are not rebuilt. ShowReport and DesignReport walk the assigned data
-// views master to detail and write what they visit to a text file beside the report file.
+// the renderer and designer are not rebuilt. ShowReport walks the assigned data views master to
+// detail and DesignReport lists them; each writes a text file <report name>.txt in the program's
+// folder.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -165,16 +166,26 @@ namespace FastReport
             views.Clear();
         }
 
-        /// <summary>Walks the data as the designer's preview would; see ShowReport.</summary>
+        /// <summary>
+        /// Writes what the designer would offer: each assigned view with its row count and columns.
+        /// </summary>
         public void DesignReport()
         {
-            Walk();
+            using (StreamWriter w = Output("Design: "))
+            {
+                foreach (FrxDataView view in views)
+                {
+                    string[] columns = new string[view.Table.Columns.Count];
+                    for (int i = 0; i < columns.Length; i++) columns[i] = view.Table.Columns[i].ColumnName;
+                    w.WriteLine("[" + view.Name + "] " + view.Count + " rows: " + string.Join(", ", columns));
+                }
+            }
         }
 
         /// <summary>
         /// Walks the assigned views master to detail in the order they were assigned: for each row
         /// of a view, OnFirst (first row) or OnNext is raised and the next view is walked, and every
-        /// visited row is written as "column = value" lines to the report file's name + ".txt".
+        /// visited row is written as "column = value" lines to the output file.
         /// </summary>
         public void ShowReport()
         {
@@ -201,11 +212,18 @@ namespace FastReport
 
         private void Walk()
         {
-            using (StreamWriter w = new StreamWriter(fileName + ".txt", false, Encoding.UTF8))
+            using (StreamWriter w = Output("Report: "))
             {
-                w.WriteLine("Report: " + reportName);
                 WalkView(w, 0);
             }
+        }
+
+        private StreamWriter Output(string title)
+        {
+            string output = Path.Combine(System.Windows.Forms.Application.StartupPath, Path.GetFileNameWithoutExtension(fileName) + ".txt");
+            StreamWriter w = new StreamWriter(output, false, Encoding.UTF8);
+            w.WriteLine(title + reportName);
+            return w;
         }
 
         private void WalkView(StreamWriter w, int level)

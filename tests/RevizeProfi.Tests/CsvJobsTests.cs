@@ -82,6 +82,8 @@ namespace RevizeProfi.Tests
 
         private static void Export(REVIZEprofiForm form, string node, string menuItem, string file)
         {
+            // A file left by an earlier run would make the dialog ask whether to overwrite it.
+            File.Delete(file);
             form.treeView1.SelectNode(Node(form, node), true);
             TestUi.Answer(() => TestUi.Click(form, menuItem), TestUi.ChooseFile(file), TestUi.Press(DialogResult.OK));
         }

@@ -112,11 +112,12 @@ namespace RevizeProfi
             DialogResult = DialogResult.OK;
             Close();
             // The log exists only if at least one record was rejected. It is closed before it is
-            // opened for the user.
+            // opened for the user; Mono refuses to open a file that is not a program (Win32Exception),
+            // and there the log stays in the temp folder.
             if (log != null)
             {
                 log.Close();
-                System.Diagnostics.Process.Start(logFile);
+                try { System.Diagnostics.Process.Start(logFile); } catch (System.ComponentModel.Win32Exception) { }
             }
         }
 

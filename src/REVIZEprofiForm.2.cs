@@ -163,6 +163,9 @@ namespace RevizeProfi
                 Int32 currhlim = Convert.ToInt32(datarowview["spoHodnotyID"]);
                 foreach (Binding b in bind.Bindings)
                 {
+                    // Mono parses an empty next date as 1.1.0001 where .NET stores none, so the
+                    // empty field is left out.
+                    if (b.Control == textBoxSpo13 && textBoxSpo13.Text == "") continue;
                     if (b.Control.Name == "textBoxSpo1")
                     {
                         if (bFormClosing)
@@ -663,13 +666,15 @@ namespace RevizeProfi
                             // the full text length, so "007" keeps three digits.
                             spospoiditemid = int.Parse(cf.textSpoID.Text);
                         }
-                        // The loop is inclusive at both ends, so it produces copyqty + 1 IDs
-                        // starting at the parsed number itself. For example, "A007" with a count
-                        // of 3 gives A007, A008, A009 and A010.
-                        for (int idx = spospoiditemid; idx <= spospoiditemid + copyqty; idx++)
+                        // Numbering starts at the parsed number itself and goes on until copyqty
+                        // copies are made; an ID the location already holds (the appliance's own
+                        // ID offered by the dialog) is skipped. For example, "A007" of the
+                        // appliance A007 with a count of 3 gives A008, A009 and A010.
+                        int made = 0;
+                        for (int idx = spospoiditemid; made < copyqty; idx++)
                         {
                             string spoIDStr = spospoidpadstr + idx.ToString().PadLeft(spospoidlen, '0');
-                            CopySpotrebic(lastNode, lastNode.Parent, spoIDStr);
+                            if (CopySpotrebic(lastNode, lastNode.Parent, spoIDStr) == 0) made++;
                         }
                     }
                 }

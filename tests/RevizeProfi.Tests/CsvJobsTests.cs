@@ -66,15 +66,10 @@ namespace RevizeProfi.Tests
             ds.SPOTREBIC.Rows.Add(spo);
         }
 
-        private static TreeNode Node(REVIZEprofiForm form, string name)
-        {
-            return form.treeView1.Nodes.Find(name, true).Single();
-        }
-
         /// <summary>Selects the node and runs the import menu item on the file, answering its dialogs.</summary>
         private static void Import(REVIZEprofiForm form, string node, string menuItem, string file, string message = Done)
         {
-            form.treeView1.SelectNode(Node(form, node), true);
+            TestUi.Select(form, node);
             TestUi.Answer(() => TestUi.Click(form, menuItem),
                 TestUi.ChooseFile(file), TestUi.Fill<MereniInputForm>(f => { }), TestUi.Press(DialogResult.OK));
             Assert.Equal(message, TestUi.Seen.Last());
@@ -84,7 +79,7 @@ namespace RevizeProfi.Tests
         {
             // A file left by an earlier run would make the dialog ask whether to overwrite it.
             File.Delete(file);
-            form.treeView1.SelectNode(Node(form, node), true);
+            TestUi.Select(form, node);
             TestUi.Answer(() => TestUi.Click(form, menuItem), TestUi.ChooseFile(file), TestUi.Press(DialogResult.OK));
         }
 
@@ -93,13 +88,6 @@ namespace RevizeProfi.Tests
             string file = Path.Combine(TestUi.Folder, name);
             File.WriteAllLines(file, lines);
             return file;
-        }
-
-        private static revizeprofiDS Db()
-        {
-            revizeprofiDS ds = new revizeprofiDS();
-            new SqlCeRevizeDataSource(Path.Combine(TestUi.Folder, "RevizeProfi.sdf"), "1.6.0.0", false).Fill(ds.Tables);
-            return ds;
         }
 
         /// <summary>The customer's appliances as "location path: ID name", sorted.</summary>
@@ -122,7 +110,7 @@ namespace RevizeProfi.Tests
                 Export(form, "Z1", "zakExportCSVMenuItem", file);
                 Import(form, "Z2", "zakImportCSVMenuItem", file);
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 string[] a = Appliances(ds, 1);
                 Assert.Equal(new[] { "Hala\\Dílna: 001 Vrtačka", "Hala\\Dílna: 002 Pila", "Kancelář: 003 Počítač" }, a);
                 Assert.Equal(a, Appliances(ds, 2));
@@ -145,8 +133,8 @@ namespace RevizeProfi.Tests
                 Export(form, "S2", "exportCSVMenuItem", file);
                 Import(form, "S4", "importCSVMenuItem", file);
 
-                Assert.Equal(new[] { "Sklad: 001 Vrtačka", "Sklad: 002 Pila" }, Appliances(Db(), 2));
-                Assert.Equal(2, Node(form, "S4").Nodes.Count);
+                Assert.Equal(new[] { "Sklad: 001 Vrtačka", "Sklad: 002 Pila" }, Appliances(TestUi.Stored(), 2));
+                Assert.Equal(2, form.treeView1.Nodes.Find("S4", true).Single().Nodes.Count);
             });
         }
 
@@ -160,12 +148,12 @@ namespace RevizeProfi.Tests
                 string file = Csv("unique.csv", "\"spoIDText\";\"spoNazev\";\"treeText1\"", "\"001\";\"Vrtačka 2\";\"Sklad\"", "\"009\";\"Nový\";\"Sklad\"");
 
                 Import(form, "Z2", "zakImportCSVMenuItem", file, Collision);
-                Assert.Equal(new[] { "Sklad: 009 Nový" }, Appliances(Db(), 2));
-                Assert.Contains("Hala\\Dílna: 001 Vrtačka", Appliances(Db(), 1));
+                Assert.Equal(new[] { "Sklad: 009 Nový" }, Appliances(TestUi.Stored(), 2));
+                Assert.Contains("Hala\\Dílna: 001 Vrtačka", Appliances(TestUi.Stored(), 1));
 
                 form.Settings.Put("Import/Aktualizovat", "1");
                 Import(form, "Z2", "zakImportCSVMenuItem", file);
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "Sklad: 001 Vrtačka 2", "Sklad: 009 Nový" }, Appliances(ds, 2));
                 Assert.Equal(new[] { "Hala\\Dílna: 002 Pila", "Kancelář: 003 Počítač" }, Appliances(ds, 1));
                 Assert.Equal(4, ds.SPOTREBIC.Count);
@@ -184,7 +172,7 @@ namespace RevizeProfi.Tests
                 string file = Csv("star.csv", "\"spoIDText\";\"spoNazev\"", "\"*003\";\"\"", "\"0042\";\"Lampa\"");
 
                 Import(form, "Z1", "zakImportCSVMenuItem", file);
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "Hala\\Dílna: 001 Vrtačka", "Hala\\Dílna: 002 Pila", "Nové umístění: 42 Lampa" }, Appliances(ds, 1));
                 Assert.Null(ds.MERENI.FindBymerID(3));
                 Assert.Empty(ds.STROM.Select("treeText = 'Kancelář'"));
@@ -200,14 +188,14 @@ namespace RevizeProfi.Tests
                 REVIZEprofiForm form = StartOnData();
                 string empty = Csv("empty.csv", "\"spoID\";\"spoIDText\";\"spoNazev\"", "\"7\";\"\";\"Bez ID\"");
                 string noColumn = Csv("nocolumn.csv", "\"spoNazev\"", "\"Bez ID\"");
-                form.treeView1.SelectNode(Node(form, "S4"), true);
+                TestUi.Select(form, "S4");
 
                 Assert.Throws<IndexOutOfRangeException>(() => TestUi.Answer(() => TestUi.Click(form, "importCSVMenuItem"),
                     TestUi.ChooseFile(empty), TestUi.Fill<MereniInputForm>(f => { })));
                 ArgumentException e = Assert.Throws<ArgumentException>(() => TestUi.Answer(() => TestUi.Click(form, "importCSVMenuItem"),
                     TestUi.ChooseFile(noColumn), TestUi.Fill<MereniInputForm>(f => { })));
                 Assert.Contains("spoIDText", e.Message);
-                Assert.Equal(3, Db().SPOTREBIC.Count);
+                Assert.Equal(3, TestUi.Stored().SPOTREBIC.Count);
             });
         }
     }

@@ -30,8 +30,7 @@ namespace RevizeProfi.Tests
                     TestUi.Press(DialogResult.OK));
                 form.Close();
 
-                revizeprofiDS ds = new revizeprofiDS();
-                new SqlCeRevizeDataSource(Path.Combine(TestUi.Folder, "RevizeProfi.sdf"), "1.6.0.0", false).Fill(ds.Tables);
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "101", "102" }, ds.ZAKAZNIK.Cast<revizeprofiDS.ZAKAZNIKRow>().Select(z => z.zakIDText));
                 Assert.Equal(new[] { "Výroba", "Hala A", "Údržba", "Dílna", "Hala B", "Nové umístění", "Provozovna", "Prodejna", "Sklad" },
                     ds.STROM.Cast<revizeprofiDS.STROMRow>().OrderBy(s => s.treeID).Select(s => s.treeText));

@@ -120,11 +120,6 @@ namespace RevizeProfi.Tests
             f.BeginInvoke(action);
         }
 
-        private static void Select(REVIZEprofiForm form, string node)
-        {
-            form.treeView1.SelectNode(form.treeView1.Nodes.Find(node, true)[0], true);
-        }
-
         [Fact]
         public void SearchCriteriaTogetherPickTheAppliances()
         {
@@ -170,7 +165,7 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "S1");
+                TestUi.Select(form, "S1");
                 string[] listed = null;
                 TestUi.Answer(() => TestUi.Click(form, "vyhledatExpirovaneMenuItem"),
                     TestUi.Fill<VyhledatProsleForm>(f => TestUi.Get<DateTimePicker>(f, "dateTimeDo").Value = new DateTime(2024, 6, 10)),
@@ -185,7 +180,7 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "Z1");
+                TestUi.Select(form, "Z1");
                 TestUi.Answer(() => TestUi.Click(form, "vyhledatMenuItem"),
                     f => Later(f, () => { TestUi.Click(f, "buttonUpravy"); f.DialogResult = DialogResult.Cancel; }),
                     f =>
@@ -200,8 +195,7 @@ namespace RevizeProfi.Tests
                         TestUi.Click(f, "btnSave");
                     });
 
-                revizeprofiDS ds = new revizeprofiDS();
-                new SqlCeRevizeDataSource(Path.Combine(TestUi.Folder, "RevizeProfi.sdf"), "1.6.0.0", false).Fill(ds.Tables);
+                revizeprofiDS ds = TestUi.Stored();
                 revizeprofiDS.SPOTREBICRow a1 = ds.SPOTREBIC.FindByspoID(1), b1 = ds.SPOTREBIC.FindByspoID(5);
                 Assert.Equal(new[] { "Vrtačka" }, ds.SPOTREBIC.Select("spoIDText LIKE 'A*'").Select(r => r["spoNazev"]).Distinct());
                 Assert.Equal(("Druh A1", 2, false), (a1.spoDruh, (int)a1.spoTrida, a1.spoRevizeOK));
@@ -224,7 +218,7 @@ namespace RevizeProfi.Tests
                 REVIZEprofiForm form = StartOnData();
                 string output = Path.Combine(TestUi.Folder, "Protokol.txt");
                 File.WriteAllText(output, "an earlier print");
-                Select(form, "S2");
+                TestUi.Select(form, "S2");
                 TestUi.Answer(() => TestUi.Click(form, "vyhledatMenuItem"),
                     f => { TestUi.Click(f, "buttonTisk"); f.DialogResult = DialogResult.Cancel; });
 

@@ -53,13 +53,6 @@ namespace RevizeProfi.Tests
             TestUi.Get<TabControl>(f, "tabControl").SelectedTab = TestUi.Get<TabPage>(f, tab);
         }
 
-        private static revizeprofiDS Stored()
-        {
-            revizeprofiDS ds = new revizeprofiDS();
-            new SqlCeRevizeDataSource(Path.Combine(TestUi.Folder, "RevizeProfi.sdf"), "1.6.0.0", false).Fill(ds.Tables);
-            return ds;
-        }
-
         [Fact]
         public void SettingsSavedByOkAreReadBackByANewXmlSettings()
         {
@@ -90,7 +83,7 @@ namespace RevizeProfi.Tests
                 Settings(form, f => { Tab(f, "tabPristroj"); TestUi.Click(f, "prisButton3"); }, TestUi.Press(DialogResult.OK));
 
                 Assert.Contains("Varování: Přístroj nelze smazat.", TestUi.Seen);
-                Assert.Equal(1, Stored().PRISTROJ.Rows.Count);
+                Assert.Equal(1, TestUi.Stored().PRISTROJ.Rows.Count);
             });
         }
 
@@ -102,7 +95,7 @@ namespace RevizeProfi.Tests
                 REVIZEprofiForm form = StartOnData();
                 Settings(form, f => { Tab(f, "tabPostup"); TestUi.Click(f, "posButton3"); }, TestUi.Press(DialogResult.OK));
 
-                revizeprofiDS stored = Stored();
+                revizeprofiDS stored = TestUi.Stored();
                 Assert.Equal(0, stored.POSTUPY.Count);
                 Assert.Equal(255, stored.SPOTREBIC.FindByspoID(1).spoPostupID);
             });
@@ -130,7 +123,7 @@ namespace RevizeProfi.Tests
                     save.PerformClick();
                 });
 
-                revizeprofiDS.POSTUPYRow pos = Stored().POSTUPY[0];
+                revizeprofiDS.POSTUPYRow pos = TestUi.Stored().POSTUPY[0];
                 Assert.Equal("Postup C", pos.posText);
                 Assert.Equal(34, pos.posSeqMask);
             });

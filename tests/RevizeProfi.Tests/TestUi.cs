@@ -83,6 +83,22 @@ namespace RevizeProfi.Tests
             return form;
         }
 
+        /// <summary>What the program's database holds now, read into a new data set.</summary>
+        public static revizeprofiDS Stored()
+        {
+            revizeprofiDS ds = new revizeprofiDS();
+            new SqlCeRevizeDataSource(Path.Combine(Folder, "RevizeProfi.sdf"), "1.6.0.0", false).Fill(ds.Tables);
+            return ds;
+        }
+
+        /// <summary>Selects the tree node of that name as a click does, and returns it.</summary>
+        public static TreeNode Select(REVIZEprofiForm form, string node)
+        {
+            TreeNode n = form.treeView1.Nodes.Find(node, true).Single();
+            form.treeView1.SelectNode(n, true);
+            return n;
+        }
+
         /// <summary>Reads a field of the object, public or not.</summary>
         public static T Get<T>(object o, string field)
         {

@@ -70,25 +70,6 @@ namespace RevizeProfi.Tests
             ds.SPOTREBIC.Rows.Add(spo);
         }
 
-        private static TreeNode Select(REVIZEprofiForm form, string node)
-        {
-            TreeNode n = form.treeView1.Nodes.Find(node, true).Single();
-            form.treeView1.SelectNode(n, true);
-            return n;
-        }
-
-        private static T Get<T>(REVIZEprofiForm form, string field)
-        {
-            return TestUi.Get<T>(form, field);
-        }
-
-        private static revizeprofiDS Db()
-        {
-            revizeprofiDS ds = new revizeprofiDS();
-            new SqlCeRevizeDataSource(Path.Combine(TestUi.Folder, "RevizeProfi.sdf"), "1.6.0.0", false).Fill(ds.Tables);
-            return ds;
-        }
-
         /// <summary>The appliances as "location: ID name", sorted.</summary>
         private static string[] Appliances(revizeprofiDS ds)
         {
@@ -114,17 +95,17 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "Z1");
+                TestUi.Select(form, "Z1");
                 TestUi.Click(form, "rozbalitVšeToolStripMenuItem");
                 Assert.True(form.treeView1.Nodes.Find("S2", true).Single().IsExpanded);
-                Assert.Equal("Firma A", Get<TextBox>(form, "textBoxZak1").Text);
-                Select(form, "S2");
-                Assert.Equal("Dílna", Get<TextBox>(form, "textBoxSlo1").Text);
-                Select(form, "P1");
-                Assert.Equal(("001", "Vrtačka", true), (Get<TextBox>(form, "textBoxSpo1").Text, Get<TextBox>(form, "textBoxSpo14").Text, Get<TextBox>(form, "textBoxSpo1").ReadOnly));
-                Select(form, "M1");
-                TextBox rp = Get<TextBox>(form, "merRpTextBox"), rizol = Get<TextBox>(form, "merRizolTextBox");
-                Assert.True(Get<Panel>(form, "panelMereni").Visible);
+                Assert.Equal("Firma A", TestUi.Get<TextBox>(form, "textBoxZak1").Text);
+                TestUi.Select(form, "S2");
+                Assert.Equal("Dílna", TestUi.Get<TextBox>(form, "textBoxSlo1").Text);
+                TestUi.Select(form, "P1");
+                Assert.Equal(("001", "Vrtačka", true), (TestUi.Get<TextBox>(form, "textBoxSpo1").Text, TestUi.Get<TextBox>(form, "textBoxSpo14").Text, TestUi.Get<TextBox>(form, "textBoxSpo1").ReadOnly));
+                TestUi.Select(form, "M1");
+                TextBox rp = TestUi.Get<TextBox>(form, "merRpTextBox"), rizol = TestUi.Get<TextBox>(form, "merRizolTextBox");
+                Assert.True(TestUi.Get<Panel>(form, "panelMereni").Visible);
                 Assert.Equal(("0.5", "5", true), (rp.Text, rizol.Text, rp.ReadOnly));
                 Assert.Equal((Color.MistyRose, Color.White), (rp.BackColor, rizol.BackColor));
             });
@@ -140,14 +121,14 @@ namespace RevizeProfi.Tests
                 form.Settings.Put("Sablony/Umisteni", "Místo {0}");
                 form.Settings.Put("Sablony/Spotrebic", "S{0:000}");
                 TestUi.Click(form, "zakToolStripMenuItem");
-                Assert.Equal(("Z2", true), (form.treeView1.SelNode.Name, Get<Button>(form, "buttonZak2").Enabled));
+                Assert.Equal(("Z2", true), (form.treeView1.SelNode.Name, TestUi.Get<Button>(form, "buttonZak2").Enabled));
                 TestUi.Click(form, "slozkaToolStripMenuItem");
                 TestUi.Click(form, "spotřebičToolStripMenuItem");
-                Assert.Equal(("P4", false), (form.treeView1.SelNode.Name, Get<TextBox>(form, "textBoxSpo1").ReadOnly));
-                Select(form, "P1");
+                Assert.Equal(("P4", false), (form.treeView1.SelNode.Name, TestUi.Get<TextBox>(form, "textBoxSpo1").ReadOnly));
+                TestUi.Select(form, "P1");
                 TestUi.Click(form, "měřeníToolStripMenuItem");
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal("Z-2", ds.ZAKAZNIK.FindByzakID(2).zakIDText);
                 Assert.Equal((2, 0, "Místo 5"), (ds.STROM.FindBytreeID(5).treeZakaznikID, ds.STROM.FindBytreeID(5).treeParID, ds.STROM.FindBytreeID(5).treeText));
                 Assert.Equal(("S004", 5), (ds.SPOTREBIC.FindByspoID(4).spoIDText, ds.SPOTREBIC.FindByspoID(4).spoStromID));
@@ -166,21 +147,21 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "Z1");
+                TestUi.Select(form, "Z1");
                 TestUi.Click(form, "buttonZak1");
-                Get<TextBox>(form, "textBoxZak2").Text = "B s.r.o.";
+                TestUi.Get<TextBox>(form, "textBoxZak2").Text = "B s.r.o.";
                 TestUi.Click(form, "buttonZak1");
-                Select(form, "S3");
+                TestUi.Select(form, "S3");
                 TestUi.Click(form, "buttonSlo1");
-                Get<TextBox>(form, "textBoxSlo1").Text = "Archiv";
+                TestUi.Get<TextBox>(form, "textBoxSlo1").Text = "Archiv";
                 TestUi.Click(form, "uložitToolStripMenuItem");
-                Select(form, "P2");
+                TestUi.Select(form, "P2");
                 TestUi.Click(form, "buttonSpo1");
-                Get<TextBox>(form, "textBoxSpo14").Text = "Pila 2";
+                TestUi.Get<TextBox>(form, "textBoxSpo14").Text = "Pila 2";
                 TestUi.Click(form, "zrušitÚpravyToolStripMenuItem");
-                Assert.Equal(("Pila", true), (Get<TextBox>(form, "textBoxSpo14").Text, Get<TextBox>(form, "textBoxSpo14").ReadOnly));
+                Assert.Equal(("Pila", true), (TestUi.Get<TextBox>(form, "textBoxSpo14").Text, TestUi.Get<TextBox>(form, "textBoxSpo14").ReadOnly));
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal("B s.r.o.", ds.ZAKAZNIK.FindByzakID(1).zakFirma);
                 Assert.Equal("Archiv", ds.STROM.FindBytreeID(3).treeText);
                 Assert.Equal("Archiv", form.treeView1.Nodes.Find("S3", true).Single().Text);
@@ -194,7 +175,7 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "P2");
+                TestUi.Select(form, "P2");
                 TestUi.Click(form, "buttonSpo1");
                 TestUi.Click(form, "btnSpoLimity");
                 TestUi.Answer(() => TestUi.Click(form, "buttonSpo1"), f =>
@@ -211,15 +192,15 @@ namespace RevizeProfi.Tests
                     TestUi.Click(f, "button1");
                 });
                 Assert.Equal("0.4", shown);
-                Select(form, "M1");
+                TestUi.Select(form, "M1");
                 TestUi.Answer(() => TestUi.Click(form, "buttonMerMZ"), f =>
                 {
                     TestUi.Get<TextBox>(f, "textBoxRpe").Text = "1";
                     TestUi.Click(f, "button1");
                 });
-                Assert.Equal(Color.White, Get<TextBox>(form, "merRpTextBox").BackColor);
+                Assert.Equal(Color.White, TestUi.Get<TextBox>(form, "merRpTextBox").BackColor);
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 revizeprofiDS.SPOTREBICRow pila = ds.SPOTREBIC.FindByspoID(2);
                 Assert.True(pila.spoHodnotyOK);
                 Assert.Equal(0.5f, ds.HODNOTY.FindByhodID(pila.spoHodnotyID).hodRp);
@@ -234,12 +215,12 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "S1");
+                TestUi.Select(form, "S1");
                 TestUi.Answer(() => TestUi.Click(form, "zrušPoložkuToolStripMenuItem"), TestUi.Press(DialogResult.No));
-                Assert.Equal(3, Db().SPOTREBIC.Count);
+                Assert.Equal(3, TestUi.Stored().SPOTREBIC.Count);
                 TestUi.Answer(() => TestUi.Click(form, "zrušPoložkuToolStripMenuItem"), TestUi.Press(DialogResult.Yes));
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "Kancelář 1-2", "Sklad 3-4" }, Bounds(ds));
                 Assert.Equal(new[] { "Sklad: 002 Lis" }, Appliances(ds));
                 Assert.Equal(0, ds.MERENI.Count + ds.HODNOTY.Count);
@@ -253,22 +234,22 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "P1");
+                TestUi.Select(form, "P1");
                 form.treeView1.Focus();
                 TestUi.Click(form, "kopMenuItem");
-                Select(form, "S3");
+                TestUi.Select(form, "S3");
                 TestUi.Click(form, "vložitMenuItem");
-                Select(form, "P2");
+                TestUi.Select(form, "P2");
                 TestUi.Click(form, "vyjmoutMenuItem");
-                Select(form, "S4");
+                TestUi.Select(form, "S4");
                 TestUi.Click(form, "vložitMenuItem");
-                Select(form, "P1");
+                TestUi.Select(form, "P1");
                 TestUi.Click(form, "vyjmoutMenuItem");
-                Select(form, "S3");
+                TestUi.Select(form, "S3");
                 TestUi.Answer(() => TestUi.Click(form, "vložitMenuItem"), TestUi.Press(DialogResult.OK));
                 Assert.Equal(NotPasted, TestUi.Seen.Last());
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "Dílna: 001 Vrtačka", "Kancelář: 002 Pila", "Sklad: 001 Vrtačka", "Sklad: 002 Lis" }, Appliances(ds));
                 revizeprofiDS.SPOTREBICRow copy = ds.SPOTREBIC.Select("spoStromID = 3 AND spoIDText = '001'").Cast<revizeprofiDS.SPOTREBICRow>().Single();
                 Assert.NotEqual(1, copy.spoHodnotyID);
@@ -285,11 +266,11 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "P1");
+                TestUi.Select(form, "P1");
                 // The dialog offers the appliance's own ID; 002 is taken as well.
                 TestUi.Answer(() => TestUi.Click(form, "namnožitMenuItem"), TestUi.Fill<CopyForm>(f => f.textSpoCount.Text = "2"));
 
-                revizeprofiDS ds = Db();
+                revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "Dílna: 001 Vrtačka", "Dílna: 002 Pila", "Dílna: 003 Vrtačka", "Dílna: 004 Vrtačka", "Sklad: 002 Lis" }, Appliances(ds));
                 Assert.Equal(new[] { 0.3f, 2f }, Limits(ds, ds.SPOTREBIC.Select("spoIDText = '004'").Cast<revizeprofiDS.SPOTREBICRow>().Single().spoHodnotyID));
                 Assert.Equal(4, form.treeView1.Nodes.Find("S2", true).Single().Nodes.Count);
@@ -302,19 +283,19 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "P2");
+                TestUi.Select(form, "P2");
                 TestUi.Click(form, "buttonSpo1");
-                Get<TextBox>(form, "textBoxSpo1").Text = "001";
+                TestUi.Get<TextBox>(form, "textBoxSpo1").Text = "001";
                 TestUi.Answer(() => TestUi.Click(form, "buttonSpo1"), TestUi.Press(DialogResult.OK));
                 Assert.Equal(Duplicate, TestUi.Seen.Last());
-                Select(form, "P3");
+                TestUi.Select(form, "P3");
                 TestUi.Click(form, "buttonSpo1");
-                Get<TextBox>(form, "textBoxSpo1").Text = "001";
+                TestUi.Get<TextBox>(form, "textBoxSpo1").Text = "001";
                 TestUi.Click(form, "buttonSpo1");
 
-                Assert.Equal(new[] { "Dílna: 001 Vrtačka", "Dílna: 002 Pila", "Sklad: 001 Lis" }, Appliances(Db()));
+                Assert.Equal(new[] { "Dílna: 001 Vrtačka", "Dílna: 002 Pila", "Sklad: 001 Lis" }, Appliances(TestUi.Stored()));
                 // Neither appliance was inspected: saving gives them no next inspection.
-                Assert.True(Db().SPOTREBIC.FindByspoID(2).IsspoRevizenextNull());
+                Assert.True(TestUi.Stored().SPOTREBIC.FindByspoID(2).IsspoRevizenextNull());
                 Assert.Equal("[002] Pila", form.treeView1.Nodes.Find("P2", true).Single().Text);
             });
         }
@@ -326,14 +307,14 @@ namespace RevizeProfi.Tests
             {
                 REVIZEprofiForm form = StartOnData();
                 form.Settings.Put("Sablony/Umisteni", "Box");
-                Select(form, "S4");
+                TestUi.Select(form, "S4");
                 TestUi.Click(form, "slozkaToolStripMenuItem");
-                Select(form, "Z1");
+                TestUi.Select(form, "Z1");
                 TestUi.Click(form, "slozkaToolStripMenuItem");
-                Assert.Equal(new[] { "Box 1-2", "Hala 3-6", "Dílna 4-5", "Kancelář 7-10", "Box 8-9", "Sklad 11-12" }, Bounds(Db()));
-                Select(form, "S1");
+                Assert.Equal(new[] { "Box 1-2", "Hala 3-6", "Dílna 4-5", "Kancelář 7-10", "Box 8-9", "Sklad 11-12" }, Bounds(TestUi.Stored()));
+                TestUi.Select(form, "S1");
                 TestUi.Answer(() => TestUi.Click(form, "zrušPoložkuToolStripMenuItem"), TestUi.Press(DialogResult.Yes));
-                Assert.Equal(new[] { "Box 1-2", "Kancelář 3-6", "Box 4-5", "Sklad 7-8" }, Bounds(Db()));
+                Assert.Equal(new[] { "Box 1-2", "Kancelář 3-6", "Box 4-5", "Sklad 7-8" }, Bounds(TestUi.Stored()));
             });
         }
 
@@ -343,17 +324,17 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
-                Select(form, "P1");
+                TestUi.Select(form, "P1");
                 TestUi.Click(form, "buttonSpo1");
-                Get<TextBox>(form, "textBoxSpo11").Text = "6";
+                TestUi.Get<TextBox>(form, "textBoxSpo11").Text = "6";
                 TestUi.Click(form, "buttonSpo1");
-                Assert.Equal(new DateTime(2024, 9, 15), Db().SPOTREBIC.FindByspoID(1).spoRevizenext);
-                Select(form, "M1");
+                Assert.Equal(new DateTime(2024, 9, 15), TestUi.Stored().SPOTREBIC.FindByspoID(1).spoRevizenext);
+                TestUi.Select(form, "M1");
                 TestUi.Click(form, "buttonMer1");
-                Get<DateTimePicker>(form, "datePickerMer1").Value = new DateTime(2024, 8, 31);
+                TestUi.Get<DateTimePicker>(form, "datePickerMer1").Value = new DateTime(2024, 8, 31);
                 TestUi.Click(form, "buttonMer1");
 
-                revizeprofiDS.SPOTREBICRow spo = Db().SPOTREBIC.FindByspoID(1);
+                revizeprofiDS.SPOTREBICRow spo = TestUi.Stored().SPOTREBIC.FindByspoID(1);
                 Assert.Equal((new DateTime(2024, 8, 31), new DateTime(2025, 2, 28)), (spo.spoRevizedne, spo.spoRevizenext));
                 Assert.Equal("2024-08-31", form.treeView1.Nodes.Find("M1", true).Single().Text);
             });

@@ -89,7 +89,6 @@ namespace RevizeProfi.Tests
                 dnes.merDatmer = DateTime.Today;
                 dnes.merSpotrebicID = spo.spoID;
                 ds.MERENI.Rows.Add(dnes);
-                Directory.CreateDirectory(Path.Combine(TestUi.Folder, "backup"));
 
                 Prijmi(main, "Firma A", Zaznam1234, Zaznam1234, Zaznam13);
                 ds.BUFER[1].bufDatmer = DateTime.Today.AddDays(-1).ToShortDateString();

@@ -16,10 +16,6 @@ namespace RevizeProfi.Tests
         /// </summary>
         private static REVIZEprofiForm StartOnData()
         {
-            // The program lists its report forms from reports/ beside it; the tests run it elsewhere.
-            string reports = Path.Combine(TestUi.Folder, "reports");
-            Directory.CreateDirectory(reports);
-            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(SearchJobsTests).Assembly.CodeBase).LocalPath), "reports", "Protokol.fr3"), Path.Combine(reports, "Protokol.fr3"), true);
             REVIZEprofiForm form = TestUi.StartMainForm();
             revizeprofiDS ds = form.revizeprofiDS;
             ds.ZAKAZNIK.Rows.Add(1, "A-01", "", "", "Alfa");

@@ -27,6 +27,12 @@ namespace RevizeProfi.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
+            // The program's folder holds reports\ and backup\ as the build makes them; under the
+            // test host that folder is another one.
+            string reports = Path.Combine(Folder, "reports");
+            Directory.CreateDirectory(reports);
+            Directory.CreateDirectory(Path.Combine(Folder, "backup"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "reports", "Protokol.fr3"), Path.Combine(reports, "Protokol.fr3"), true);
         }
 
         /// <summary>Runs body on the UI thread and rethrows what it throws.</summary>

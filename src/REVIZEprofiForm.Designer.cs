@@ -2731,6 +2731,7 @@ namespace RevizeProfi {
             this.merPZTextBox.Name = "merPZTextBox";
             this.merPZTextBox.Size = new System.Drawing.Size(74, 20);
             this.merPZTextBox.TabIndex = 17;
+            this.merPZTextBox.TextChanged += new System.EventHandler(this.merPCTextBox_TextChanged);
             // 
             // merPCTextBox
             // 
@@ -2739,6 +2740,7 @@ namespace RevizeProfi {
             this.merPCTextBox.Name = "merPCTextBox";
             this.merPCTextBox.Size = new System.Drawing.Size(74, 20);
             this.merPCTextBox.TabIndex = 18;
+            this.merPCTextBox.TextChanged += new System.EventHandler(this.merPCTextBox_TextChanged);
             // 
             // merPExtCheckBox
             // 

@@ -16,8 +16,8 @@ namespace RevizeProfi.Tests
         /// <summary>
         /// Customer Firma A (1) with Hala (1) / Dílna (2), Sklad (3) and Kancelář (4). Appliances:
         /// 001 Vrtačka in Dílna with limits (1) and a measurement (1, own limits 2, Rp 0.5 and
-        /// Rizol 5 against limits 0.3 and 2), 002 Pila in Dílna, 002 Lis in Sklad. Starts the
-        /// main form on them.
+        /// Rizol 5 against limits 0.3 and 2, 1900 VA and 1800 W), 002 Pila in Dílna, 002 Lis in
+        /// Sklad. Starts the main form on them.
         /// </summary>
         private static REVIZEprofiForm StartOnData()
         {
@@ -44,7 +44,7 @@ namespace RevizeProfi.Tests
                 if (c.DataType == typeof(string)) mer[c] = "";
             mer.merID = mer.merSpotrebicID = 1;
             mer.merDatmer = new DateTime(2024, 3, 15);
-            (mer.merRp, mer.merRizol) = ("0.5", "5");
+            (mer.merRp, mer.merRizol, mer.merPZ, mer.merPC) = ("0.5", "5", "1900", "1800");
             mer.merHodnotyID = 2;
             mer.merTechnikID = mer.merDodavatelID = mer.merSerNo = 1;
             mer.merOk4 = true;
@@ -108,6 +108,7 @@ namespace RevizeProfi.Tests
                 Assert.True(TestUi.Get<Panel>(form, "panelMereni").Visible);
                 Assert.Equal(("0.5", "5", true), (rp.Text, rizol.Text, rp.ReadOnly));
                 Assert.Equal((Color.MistyRose, Color.White), (rp.BackColor, rizol.BackColor));
+                Assert.Equal((1800f / 1900f).ToString(), TestUi.Get<TextBox>(form, "merCosFiTextBox").Text);
             });
         }
 

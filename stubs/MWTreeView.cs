@@ -52,6 +52,7 @@ namespace MWControls
         private Hashtable selNodes = new Hashtable();
         private TreeNode selNode;
         private bool settingNative;
+        private bool keying;
 
         /// <summary>Raised after a click, a key or SelectNode has changed the selection.</summary>
         public event EventHandler AfterSelNodeChanged;
@@ -130,7 +131,8 @@ namespace MWControls
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
-            if (settingNative || (e.Action != TreeViewAction.ByMouse && e.Action != TreeViewAction.ByKeyboard)) return;
+            TreeViewAction action = keying && e.Action == TreeViewAction.Unknown ? TreeViewAction.ByKeyboard : e.Action;
+            if (settingNative || (action != TreeViewAction.ByMouse && action != TreeViewAction.ByKeyboard)) return;
             if (!IsMultiClick(e))
             {
                 SelectNode(e.Node, true);
@@ -144,6 +146,17 @@ namespace MWControls
                 for (int i = from; i <= to; i++) Add(siblings[i]);
             }
             SelectNode(e.Node, false);
+        }
+
+        /// <summary>
+        /// Mono raises AfterSelect as Unknown for a node that a key selects: a selection made while
+        /// a key is handled is taken as ByKeyboard.
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            keying = true;
+            try { base.OnKeyDown(e); }
+            finally { keying = false; }
         }
 
         /// <summary>

@@ -113,6 +113,21 @@ namespace RevizeProfi.Tests
         }
 
         [Fact]
+        public void ArrowKeysMoveTheShownItem()
+        {
+            TestUi.Run(() =>
+            {
+                REVIZEprofiForm form = StartOnData();
+                TestUi.Select(form, "Z1");
+                TestUi.Click(form, "rozbalitVšeToolStripMenuItem");
+                TestUi.Call(form.treeView1, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                TestUi.Call(form.treeView1, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal(("S2", "S2"), (form.treeView1.SelectedNode.Name, TestUi.Get<TreeNode>(form, "lastNode").Name));
+                Assert.Equal("Dílna", TestUi.Get<TextBox>(form, "textBoxSlo1").Text);
+            });
+        }
+
+        [Fact]
         public void AddMakesEachRowFromItsTemplateAndAMeasurementUpdatesTheAppliance()
         {
             TestUi.Run(() =>

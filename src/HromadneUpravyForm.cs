@@ -185,20 +185,29 @@ namespace RevizeProfi
         }
 
         /// <summary>
-        /// A disabled box stores -1 so the consumer can tell "keep the existing limit" from a real
-        /// value, which cannot be negative (AllowNegative is false). Parsing uses the current
-        /// culture.
+        /// A disabled box, or one that holds no number, stores -1 so the consumer can tell "keep
+        /// the existing limit" from a real value, which cannot be negative (AllowNegative is
+        /// false). Parsing uses the current culture.
         /// </summary>
         private void getLimityChanges()
         {
             this.limityChanges = new Hashtable();
-            this.limityChanges["hodRp"] = this.textBoxRpe.Enabled ? Convert.ToSingle(this.textBoxRpe.Text) : -1f;
-            this.limityChanges["hodRp10a"] = this.textBoxRpe10A.Enabled ? Convert.ToSingle(this.textBoxRpe10A.Text) : -1f;
-            this.limityChanges["hodDu10a"] = this.textBoxDu10A.Enabled ? Convert.ToSingle(this.textBoxDu10A.Text) : -1f;
-            this.limityChanges["hodRizol"] = this.textBoxRizo.Enabled ? Convert.ToSingle(this.textBoxRizo.Text) : -1f;
-            this.limityChanges["hodIL"] = this.textBoxIL.Enabled ? Convert.ToSingle(this.textBoxIL.Text) : -1f;
-            this.limityChanges["hodIT"] = this.textBoxIT.Enabled ? Convert.ToSingle(this.textBoxIT.Text) : -1f;
+            this.limityChanges["hodRp"] = MezniHodnota(this.textBoxRpe);
+            this.limityChanges["hodRp10a"] = MezniHodnota(this.textBoxRpe10A);
+            this.limityChanges["hodDu10a"] = MezniHodnota(this.textBoxDu10A);
+            this.limityChanges["hodRizol"] = MezniHodnota(this.textBoxRizo);
+            this.limityChanges["hodIL"] = MezniHodnota(this.textBoxIL);
+            this.limityChanges["hodIT"] = MezniHodnota(this.textBoxIT);
 
+        }
+
+        /// <summary>
+        /// The limit in the box, or -1 (keep) when the box is off or holds no number.
+        /// </summary>
+        private static float MezniHodnota(AMS.TextBox.NumericTextBox box)
+        {
+            float hodnota;
+            return box.Enabled && float.TryParse(box.Text, out hodnota) ? hodnota : -1f;
         }
 
         private void getMerChanges()
@@ -247,16 +256,20 @@ namespace RevizeProfi
             if (this.textBoxSpo9.Text != "") this.spoChanges["spoJmu"] = this.textBoxSpo9.Text;
             if (this.textBoxSpo10.Text != "") this.spoChanges["spoJmp"] = this.textBoxSpo10.Text;
             if (this.comboSpoPostup.SelectedIndex > -1) this.spoChanges["spoPostupID"] = this.comboSpoPostup.SelectedValue;
-            if (this.textBoxSpo11.Text != "") this.spoChanges["spoInterval"] = this.textBoxSpo11.Text;
+            // An interval that is not a whole number is left out, as an empty one is.
+            int interval;
+            if (int.TryParse(this.textBoxSpo11.Text, out interval)) this.spoChanges["spoInterval"] = interval;
 
             if (this.datePickerSpo1.Value != this.datePickerSpo1.MinDate)
                 this.spoChanges["spoRevizedne"] = this.datePickerSpo1.Value;
 
             // Next revision = revision date + interval in whole months, e.g. 7.9.2006 with
             // interval 12 gives 7.9.2007. AddMonths clamps to month end, so 31.1. + 1 gives 28. or
-            // 29.2.
-            if (this.textBoxSpo11.Text != "" && this.datePickerSpo1.Value != this.datePickerSpo1.MinDate)
-                this.spoChanges["spoRevizenext"] = this.datePickerSpo1.Value.AddMonths(Convert.ToInt32(this.textBoxSpo11.Text));
+            // 29.2. As on the main form, only a positive interval that stays within the calendar
+            // gives a next revision.
+            if (this.spoChanges.ContainsKey("spoInterval") && this.datePickerSpo1.Value != this.datePickerSpo1.MinDate
+                && interval > 0 && interval <= (DateTime.MaxValue.Year - this.datePickerSpo1.Value.Year) * 12)
+                this.spoChanges["spoRevizenext"] = this.datePickerSpo1.Value.AddMonths(interval);
 
             // Stores true only for "Ano" (index 1). Any other selected entry stores false.
             if (this.comboBox1.SelectedIndex > -1) this.spoChanges["spoHodnotyOK"] = (this.comboBox1.SelectedIndex == 1);
@@ -265,14 +278,15 @@ namespace RevizeProfi
         }
 
         /// <summary>
-        /// When a limit is re-enabled with a value of 0 or less, the stored default is loaded
-        /// again. The designer sets Checked before it attaches this handler, so it does not run
-        /// during InitializeComponent while MainForm is still null.
+        /// When a limit is re-enabled with a value of 0 or less, or with no number, the stored
+        /// default is loaded again. The designer sets Checked before it attaches this handler, so
+        /// it does not run during InitializeComponent while MainForm is still null.
         /// </summary>
         private void checkRp_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxRpe.Enabled = this.checkRp.Checked;
-            float rp = float.Parse(this.textBoxRpe.Text);
+            float rp;
+            float.TryParse(this.textBoxRpe.Text, out rp);
             if (checkRp.Checked && rp <= 0)
             {
                 this.textBoxRpe.Text = MainForm.Settings.Get("MezniHodnoty/Rpe", 0f).ToString();
@@ -282,7 +296,8 @@ namespace RevizeProfi
         private void checkRp10A_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxRpe10A.Enabled = this.checkRp10A.Checked;
-            float rp10a = float.Parse(this.textBoxRpe10A.Text);
+            float rp10a;
+            float.TryParse(this.textBoxRpe10A.Text, out rp10a);
             if (checkRp10A.Checked && rp10a <= 0)
             {
                 this.textBoxRpe10A.Text = MainForm.Settings.Get("MezniHodnoty/Rpe10A", 0f).ToString();
@@ -292,7 +307,8 @@ namespace RevizeProfi
         private void checkDu10A_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxDu10A.Enabled = this.checkDu10A.Checked;
-            float dupj10a = float.Parse(this.textBoxDu10A.Text);
+            float dupj10a;
+            float.TryParse(this.textBoxDu10A.Text, out dupj10a);
             if (checkDu10A.Checked && dupj10a <= 0)
             {
                 this.textBoxDu10A.Text = MainForm.Settings.Get("MezniHodnoty/Du10A", 0f).ToString();
@@ -302,7 +318,8 @@ namespace RevizeProfi
         private void checkRizo_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxRizo.Enabled = this.checkRizo.Checked;
-            float rizol = float.Parse(this.textBoxRizo.Text);
+            float rizol;
+            float.TryParse(this.textBoxRizo.Text, out rizol);
             if (checkRizo.Checked && rizol <= 0)
             {
                 this.textBoxRizo.Text = MainForm.Settings.Get("MezniHodnoty/Rizo", 0f).ToString();
@@ -312,7 +329,8 @@ namespace RevizeProfi
         private void checkIL_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxIL.Enabled = this.checkIL.Checked;
-            float il = float.Parse(this.textBoxIL.Text);
+            float il;
+            float.TryParse(this.textBoxIL.Text, out il);
             if (checkIL.Checked && il <= 0)
             {
                 this.textBoxIL.Text = MainForm.Settings.Get("MezniHodnoty/IL", 0f).ToString();
@@ -322,7 +340,8 @@ namespace RevizeProfi
         private void checkIT_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxIT.Enabled = this.checkIT.Checked;
-            float it = float.Parse(this.textBoxIT.Text);
+            float it;
+            float.TryParse(this.textBoxIT.Text, out it);
             if (checkIT.Checked && it <= 0)
             {
                 this.textBoxIT.Text = MainForm.Settings.Get("MezniHodnoty/IT", 0f).ToString();

@@ -41,9 +41,11 @@ namespace RevizeProfi
             {
                 stInfo.Arguments += " \"" + pathFrom + "\"";
             }
-            System.Diagnostics.Process p = System.Diagnostics.Process.Start(stInfo);
-            p.WaitForExit();
-            return p.ExitCode;
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(stInfo))
+            {
+                p.WaitForExit();
+                return p.ExitCode;
+            }
         }
         private void button3_Click(object sender, EventArgs e)
         {
@@ -341,11 +343,15 @@ namespace RevizeProfi
                         MainForm.revizeprofiDS.SPOTREBIC.Rows.Add(spoRow);
                         tn.Nodes.Add("P" + spoRow["spoID"].ToString(), "[" + spoRow["spoIDText"] + "] " + spoRow["spoNazev"], 2, 2);
                         // Further measurements from MeasVal.csv are linked by the device key. A
-                        // date already stored for this appliance is not inserted twice.
+                        // date already stored for this appliance is not inserted twice; the date
+                        // is read as InsertMereni reads it, and one that does not parse is left
+                        // to InsertMereni to reject.
                         DataRow[] mers = merTable.Select("klic_device = '" + r["klic"].ToString().Replace("'", "''") + "'");
                         foreach (DataRow mer in mers)
                         {
-                            DataRow[] merr = MainForm.revizeprofiDS.MERENI.Select(string.Format("merDatmer = '{0}' and merSpotrebicID = '{1}'", mer["Datum"], spoexID));
+                            DateTime datum;
+                            DateTime.TryParse(mer["Datum"].ToString(), out datum);
+                            DataRow[] merr = MainForm.revizeprofiDS.MERENI.Select(string.Format(System.Globalization.CultureInfo.InvariantCulture, "merDatmer = #{0:MM/dd/yyyy HH:mm:ss}# and merSpotrebicID = '{1}'", datum, spoexID));
                             if (merr.Length < 1)
                             {
                                 try

@@ -316,6 +316,7 @@ namespace RevizeProfi
         {
             comboSerial.Items.Clear();
             comboSerial.Enabled = false;
+            timer1.Enabled = false;
             sPort.ReadTimeout = 500;
             sPort.WriteTimeout = 500;
             for (int i = 1; i < 99; i++)
@@ -614,9 +615,7 @@ namespace RevizeProfi
                     return false;
                 }
             }
-            // With nothing new, the index still advances. Unused slots hold zero, so the reader
-            // sweeps the ring one slot per call.
-            RxRd++;
+            // With nothing new, the index waits where the next bytes will land.
             return false;
         }
 
@@ -2483,7 +2482,8 @@ namespace RevizeProfi
                 if (tnTopDist < (treeView1.Height / 2) && tnTopDist > 0)
                 {
                     TreeNode myTreeNode = treeView1.GetNodeAt(pt.X, pt.Y);
-                    if (myTreeNode.NextVisibleNode != null)
+                    // Over the blank area below the nodes there is no node under the mouse.
+                    if (myTreeNode != null && myTreeNode.NextVisibleNode != null)
                     {
                         myTreeNode.NextVisibleNode.EnsureVisible();
                     }
@@ -2492,7 +2492,8 @@ namespace RevizeProfi
                 if (tnTopDist > (treeView1.Height / 2) && tnTopDist < treeView1.Height)
                 {
                     TreeNode myTreeNode = treeView1.GetNodeAt(pt.X, pt.Y);
-                    if (myTreeNode.PrevVisibleNode != null)
+                    // Over the blank area below the nodes there is no node under the mouse.
+                    if (myTreeNode != null && myTreeNode.PrevVisibleNode != null)
                     {
                         myTreeNode.PrevVisibleNode.EnsureVisible();
                     }

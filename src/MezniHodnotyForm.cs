@@ -83,12 +83,12 @@ namespace RevizeProfi
                 {
                     hodn = MainForm.revizeprofiDS.HODNOTY.NewHODNOTYRow();
                 }
-                hodn.hodRp = textBoxRpe.Enabled ? Convert.ToSingle(textBoxRpe.Text) : -1;
-                hodn.hodRp10a = textBoxRpe10A.Enabled ? Convert.ToSingle(textBoxRpe10A.Text) : -1;
-                hodn.hodDu10a = textBoxDu10A.Enabled ? Convert.ToSingle(textBoxDu10A.Text) : -1;
-                hodn.hodRizol = textBoxRizo.Enabled ? Convert.ToSingle(textBoxRizo.Text) : -1;
-                hodn.hodIL = textBoxIL.Enabled ? Convert.ToSingle(textBoxIL.Text) : -1;
-                hodn.hodIT = textBoxIT.Enabled ? Convert.ToSingle(textBoxIT.Text) : -1;
+                hodn.hodRp = MezniHodnota(textBoxRpe);
+                hodn.hodRp10a = MezniHodnota(textBoxRpe10A);
+                hodn.hodDu10a = MezniHodnota(textBoxDu10A);
+                hodn.hodRizol = MezniHodnota(textBoxRizo);
+                hodn.hodIL = MezniHodnota(textBoxIL);
+                hodn.hodIT = MezniHodnota(textBoxIT);
                 // Only a new row is still detached and must join the table before Update.
                 if (hodn.RowState == DataRowState.Detached) MainForm.revizeprofiDS.HODNOTY.Rows.Add(hodn);
                 CurrID = hodn.hodID;
@@ -98,6 +98,15 @@ namespace RevizeProfi
             {
                 CurrID = 0;
             }
+        }
+
+        /// <summary>
+        /// The limit in the box, or -1 (off) when the box is off or holds no number.
+        /// </summary>
+        private static float MezniHodnota(AMS.TextBox.NumericTextBox box)
+        {
+            float hodnota;
+            return box.Enabled && float.TryParse(box.Text, out hodnota) ? hodnota : -1;
         }
 
         private void MezniHodnotyForm_Shown(object sender, EventArgs e)
@@ -123,10 +132,11 @@ namespace RevizeProfi
         private void checkRp_CheckedChanged(object sender, EventArgs e)
         {
             textBoxRpe.Enabled = checkRp.Checked;
-            // float.Parse uses the current culture and throws if the box holds no number.
+            // The text is read with the current culture; a box with no number counts as 0.
             // Switching a limit on while its box holds 0 or less fills in the configured default.
             // Switching it off keeps the text, which Ulozit then ignores.
-            var val = float.Parse(textBoxRpe.Text);
+            float val;
+            float.TryParse(textBoxRpe.Text, out val);
             if (checkRp.Checked && val <= 0)
                 textBoxRpe.Text = MainForm.Settings.Get("MezniHodnoty/Rpe", 0.0f).ToString();
         }
@@ -134,7 +144,8 @@ namespace RevizeProfi
         private void checkRp10A_CheckedChanged(object sender, EventArgs e)
         {
             textBoxRpe10A.Enabled = checkRp10A.Checked;
-            var val = float.Parse(textBoxRpe10A.Text);
+            float val;
+            float.TryParse(textBoxRpe10A.Text, out val);
             if (checkRp10A.Checked && val <= 0)
                 textBoxRpe10A.Text = MainForm.Settings.Get("MezniHodnoty/Rpe10A", 0.0f).ToString();
         }
@@ -142,7 +153,8 @@ namespace RevizeProfi
         private void checkDu10A_CheckedChanged(object sender, EventArgs e)
         {
             textBoxDu10A.Enabled = checkDu10A.Checked;
-            var val = float.Parse(textBoxDu10A.Text);
+            float val;
+            float.TryParse(textBoxDu10A.Text, out val);
             if (checkDu10A.Checked && val <= 0)
                 textBoxDu10A.Text = MainForm.Settings.Get("MezniHodnoty/Du10A", 0.0f).ToString();
         }
@@ -150,7 +162,8 @@ namespace RevizeProfi
         private void checkRizo_CheckedChanged(object sender, EventArgs e)
         {
             textBoxRizo.Enabled = checkRizo.Checked;
-            var val = float.Parse(textBoxRizo.Text);
+            float val;
+            float.TryParse(textBoxRizo.Text, out val);
             if (checkRizo.Checked && val <= 0)
                 textBoxRizo.Text = MainForm.Settings.Get("MezniHodnoty/Rizo", 0.0f).ToString();
         }
@@ -158,7 +171,8 @@ namespace RevizeProfi
         private void checkIL_CheckedChanged(object sender, EventArgs e)
         {
             textBoxIL.Enabled = checkIL.Checked;
-            var val = float.Parse(textBoxIL.Text);
+            float val;
+            float.TryParse(textBoxIL.Text, out val);
             if (checkIL.Checked && val <= 0)
                 textBoxIL.Text = MainForm.Settings.Get("MezniHodnoty/IL", 0.0f).ToString();
         }
@@ -166,7 +180,8 @@ namespace RevizeProfi
         private void checkIT_CheckedChanged(object sender, EventArgs e)
         {
             textBoxIT.Enabled = checkIT.Checked;
-            var val = float.Parse(textBoxIT.Text);
+            float val;
+            float.TryParse(textBoxIT.Text, out val);
             if (checkIT.Checked && val <= 0)
                 textBoxIT.Text = MainForm.Settings.Get("MezniHodnoty/IT", 0.0f).ToString();
         }

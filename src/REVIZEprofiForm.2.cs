@@ -638,9 +638,9 @@ namespace RevizeProfi
 
                 if (cf.ShowDialog() == DialogResult.OK)
                 {
-                    // Convert.ToInt32 throws on a non-numeric count before the range check is
-                    // reached.
-                    int copyqty = Convert.ToInt32(cf.textSpoCount.Text);
+                    // A count that is not a number stays 0, which the range check refuses.
+                    int copyqty;
+                    int.TryParse(cf.textSpoCount.Text, out copyqty);
                     // Only counts from 1 to 98 are accepted, and an empty ID makes the whole clone
                     // silently do nothing.
                     if (copyqty > 0 && copyqty < 99 && cf.textSpoID.Text != "")
@@ -661,10 +661,10 @@ namespace RevizeProfi
                         }
                         else
                         {
-                            // With no text prefix the whole ID must be a plain integer, and
-                            // int.Parse throws on anything else. The padding width then stays at
-                            // the full text length, so "007" keeps three digits.
-                            spospoiditemid = int.Parse(cf.textSpoID.Text);
+                            // With no text prefix the whole ID must be a plain integer; any
+                            // other ID makes no copies. The padding width then stays at the full
+                            // text length, so "007" keeps three digits.
+                            if (!int.TryParse(cf.textSpoID.Text, out spospoiditemid)) copyqty = 0;
                         }
                         // Numbering starts at the parsed number itself and goes on until copyqty
                         // copies are made; an ID the location already holds (the appliance's own

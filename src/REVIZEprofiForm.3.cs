@@ -87,9 +87,9 @@ namespace RevizeProfi
                 }
                 
                 // A leading '*' marks a removal row: with unique IDs enabled, the appliance named
-                // after the star is deleted together with its tree node. An empty ID after
-                // trimming makes the index fail, so every row needs at least one character.
-                if (spoIDText[0] == '*' && JedinecneID)
+                // after the star is deleted together with its tree node. An empty ID, also one
+                // left by trimming, is imported as it is.
+                if (spoIDText.StartsWith("*") && JedinecneID)
                 {
 
                     // find spoID in spotrebic
@@ -181,15 +181,16 @@ namespace RevizeProfi
                         // pokud existuje - pote pokud aktualizace
                         spo = this.revizeprofiDS.SPOTREBIC.FindByspoID(spoID);
 
-                        // The appliance moves to another location: its old node is removed here
-                        // and a new one is created later under lastNode.
+                        // The appliance moves to another location: its old node, if it has one
+                        // (an archived appliance has none), is removed here and a new one is
+                        // created later under lastNode.
                         if (strid > 0 && strid != (int)spo["spoStromID"])
                         {
                             //smaz spotrebic
                             TreeNode[] tnArr = this.treeView1.Nodes.Find(String.Format("P{0}", spoID),
                                 true);
 
-                            tnArr[0].Remove();
+                            if (tnArr.Length > 0) tnArr[0].Remove();
                         }
                         else
                         {

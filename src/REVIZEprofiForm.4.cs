@@ -159,7 +159,7 @@ namespace RevizeProfi
          */
         private byte RevexTextToID(string serNo)
         {
-            DataRow[] z = revizeprofiDS.PRISTROJ.Select("prisSerNo = " + serNo);
+            DataRow[] z = revizeprofiDS.PRISTROJ.Select("prisSerNo = '" + (serNo ?? "").Replace("'", "''") + "'");
 
             if (z != null && z.Length == 1)
             {
@@ -214,9 +214,10 @@ namespace RevizeProfi
             select.Append("treeLeft <= ").Append(sLeft.ToString()).Append(" AND treeRight >= ").Append(sRight.ToString());
             select.Append(" AND treeZakaznikID = ").Append(zID.ToString());
             DataRow[] rows = revizeprofiDS.STROM.Select(select.ToString());
+            // A deeper node keeps its first four levels, all that the array holds.
             foreach (DataRow row in rows)
             {
-                res[j++] = row["treeText"].ToString();
+                if (j < res.Length) res[j++] = row["treeText"].ToString();
             }
             return res;
         }
@@ -452,8 +453,7 @@ namespace RevizeProfi
         /// <summary>
         /// Assigns nested-set numbers depth-first, with children ordered by treeText. Example: one
         /// root A with no children gives A left=1, right=2, and a next sibling B gets left=3,
-        /// right=4. A leaf therefore always has right - left == 1, which DelTreeStromRows relies
-        /// on. Returns the next free number.
+        /// right=4. A leaf therefore always has right - left == 1. Returns the next free number.
         /// </summary>
         private int treeRecalcInt(DataTable treeTable, int parID, int zakID, int left)
         {
@@ -574,17 +574,12 @@ namespace RevizeProfi
             
             foreach (DataRow row in treeItems)
             {
-                int sLeft = Convert.ToInt32(row["treeLeft"]);
-                int sRight = Convert.ToInt32(row["treeRight"]);
-                // Appliances are only looked up under leaf folders (right - left == 1). Appliances
-                // attached to a folder that has children are not removed here.
-                if (sRight - sLeft == 1)
+                // The appliances of every folder go with it, also those of a folder that has
+                // subfolders.
+                DataRow[] deliteRows = getSpotrebiceByTreeID((int)row["treeID"]);
+                foreach (DataRow dRow in deliteRows)
                 {
-                    DataRow[] deliteRows = getSpotrebiceByTreeID((int)row["treeID"]);
-                    foreach (DataRow dRow in deliteRows)
-                    {
-                        DelTreeSpotrebicRow(dRow);
-                    }
+                    DelTreeSpotrebicRow(dRow);
                 }
                 row.Delete();
                 ProgressForm.Increment();
@@ -592,7 +587,7 @@ namespace RevizeProfi
         }
 
         /// <summary>
-        /// Removes every folder of the customer, with leaf appliances and their data, before
+        /// Removes every folder of the customer, with its appliances and their data, before
         /// removing the customer row.
         /// </summary>
         public void DelTreeZakaznik(int zakID)

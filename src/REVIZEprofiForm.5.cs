@@ -145,6 +145,7 @@ namespace RevizeProfi
           width = newWidth;
         }
       }
+      g.Dispose();
       senderComboBox.DropDownWidth = width;
     }
 

@@ -389,7 +389,7 @@ namespace RevizeProfi
 				limits.Add("hodDu10a", r.bufHodDu10a);
 				limits.Add("hodRizol", r.bufHodRizol);
 				limits.Add("hodIL", r.bufHodIL);
-				limits.Add("hodIT", r.bufHodIL);
+				limits.Add("hodIT", r.bufHodIT);
 				// Limits count as absent only when all five tested values are negative; a single
 				// non-negative value keeps every entry, including the negative ones, and
 				// UpdateLimity then stores them as they are.

@@ -510,24 +510,23 @@ namespace RevizeProfi
             return;
           }
         }
-        else
+        try
         {
-          try
-          {
-            file.MoveTo(newFilePath);
-          }
-          catch (Exception ex)
-          {
-            MessageBox.Show("Soubor nelze přejmenovat!"
-                            + "\nChyba:\n" + ex.Message,
-                            "REVIZEprofi",
-                            MessageBoxButtons.OK,
-                            MessageBoxIcon.Warning);
-          }
-          finally
-          {
-            ReloadForms();
-          }
+          // The confirmed file gives way to the renamed one; the file's own name leaves it be.
+          if (!string.Equals(dialog.NewName, file.Name, StringComparison.OrdinalIgnoreCase)) File.Delete(newFilePath);
+          file.MoveTo(newFilePath);
+        }
+        catch (Exception ex)
+        {
+          MessageBox.Show("Soubor nelze přejmenovat!"
+                          + "\nChyba:\n" + ex.Message,
+                          "REVIZEprofi",
+                          MessageBoxButtons.OK,
+                          MessageBoxIcon.Warning);
+        }
+        finally
+        {
+          ReloadForms();
         }
       }
     }

@@ -686,9 +686,11 @@ namespace RevizeProfi
             if(comboSpoTrida.SelectedIndex > 0)
                 SQLWhereOne.Add("spoTrida=" + Convert.ToString(comboSpoTrida.SelectedIndex));
             
-            if(textSpoRok.Text != "")
+            // A year that is not a whole number is left out, as an empty one is.
+            int rok;
+            if(int.TryParse(textSpoRok.Text, out rok))
                 SQLWhereOne.Add("convert(IIF(spoRokvyr='','0',spoRokvyr),'System.Int32')" + comboSpoRokZn.SelectedItem.ToString()
-                    + int.Parse(textSpoRok.Text));
+                    + rok);
             
             if(dateTimeSpoOd.Checked)
                 SQLWhereOne.Add("spoRevizenext >= #" + dateTimeSpoOd.Value.ToString("MM/dd/yy#"));

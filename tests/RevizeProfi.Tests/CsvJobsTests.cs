@@ -144,8 +144,13 @@ namespace RevizeProfi.Tests
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
+                // 003 is archived: it has no node in the tree.
+                form.revizeprofiDS.SPOTREBIC.FindByspoID(3).spoArchiv = true;
+                form.REVIZEprofiData.Update(form.revizeprofiDS.SPOTREBIC);
+                form.Close();
+                form = TestUi.StartMainForm(keepData: true);
                 form.Settings.Put("Import/JedinecneID", "1");
-                string file = Csv("unique.csv", "\"spoIDText\";\"spoNazev\";\"treeText1\"", "\"001\";\"Vrtačka 2\";\"Sklad\"", "\"009\";\"Nový\";\"Sklad\"");
+                string file = Csv("unique.csv", "\"spoIDText\";\"spoNazev\";\"treeText1\"", "\"001\";\"Vrtačka 2\";\"Sklad\"", "\"009\";\"Nový\";\"Sklad\"", "\"003\";\"Počítač 2\";\"Sklad\"");
 
                 Import(form, "Z2", "zakImportCSVMenuItem", file, Collision);
                 Assert.Equal(new[] { "Sklad: 009 Nový" }, Appliances(TestUi.Stored(), 2));
@@ -154,9 +159,10 @@ namespace RevizeProfi.Tests
                 form.Settings.Put("Import/Aktualizovat", "1");
                 Import(form, "Z2", "zakImportCSVMenuItem", file);
                 revizeprofiDS ds = TestUi.Stored();
-                Assert.Equal(new[] { "Sklad: 001 Vrtačka 2", "Sklad: 009 Nový" }, Appliances(ds, 2));
-                Assert.Equal(new[] { "Hala\\Dílna: 002 Pila", "Kancelář: 003 Počítač" }, Appliances(ds, 1));
+                Assert.Equal(new[] { "Sklad: 001 Vrtačka 2", "Sklad: 003 Počítač 2", "Sklad: 009 Nový" }, Appliances(ds, 2));
+                Assert.Equal(new[] { "Hala\\Dílna: 002 Pila" }, Appliances(ds, 1));
                 Assert.Equal(4, ds.SPOTREBIC.Count);
+                Assert.Empty(form.treeView1.Nodes.Find("P3", true));
             });
         }
 
@@ -181,21 +187,20 @@ namespace RevizeProfi.Tests
         }
 
         [Fact]
-        public void RowWithoutIdStopsTheImportWithTheCodesError()
+        public void RowWithAnEmptyIdIsImportedAndAFileWithoutTheIdColumnStopsTheImport()
         {
             TestUi.Run(() =>
             {
                 REVIZEprofiForm form = StartOnData();
                 string empty = Csv("empty.csv", "\"spoID\";\"spoIDText\";\"spoNazev\"", "\"7\";\"\";\"Bez ID\"");
                 string noColumn = Csv("nocolumn.csv", "\"spoNazev\"", "\"Bez ID\"");
-                TestUi.Select(form, "S4");
 
-                Assert.Throws<IndexOutOfRangeException>(() => TestUi.Answer(() => TestUi.Click(form, "importCSVMenuItem"),
-                    TestUi.ChooseFile(empty), TestUi.Fill<MereniInputForm>(f => { })));
+                Import(form, "S4", "importCSVMenuItem", empty);
+                Assert.Equal(new[] { "Sklad:  Bez ID" }, Appliances(TestUi.Stored(), 2));
                 ArgumentException e = Assert.Throws<ArgumentException>(() => TestUi.Answer(() => TestUi.Click(form, "importCSVMenuItem"),
                     TestUi.ChooseFile(noColumn), TestUi.Fill<MereniInputForm>(f => { })));
                 Assert.Contains("spoIDText", e.Message);
-                Assert.Equal(3, TestUi.Stored().SPOTREBIC.Count);
+                Assert.Equal(4, TestUi.Stored().SPOTREBIC.Count);
             });
         }
     }

@@ -34,7 +34,8 @@ namespace RevizeProfi.Tests
                 Assert.Equal(new[] { "101", "102" }, ds.ZAKAZNIK.Cast<revizeprofiDS.ZAKAZNIKRow>().Select(z => z.zakIDText));
                 Assert.Equal(new[] { "Výroba", "Hala A", "Údržba", "Dílna", "Hala B", "Nové umístění", "Provozovna", "Prodejna", "Sklad" },
                     ds.STROM.Cast<revizeprofiDS.STROMRow>().OrderBy(s => s.treeID).Select(s => s.treeText));
-                // Device 14 has no valid date and the 1985 measurement of device 21 is too old: both are rejected.
+                // Device 14 and a measurement of device 10 have no valid date and the 1985 measurement of
+                // device 21 is too old: all are rejected.
                 Assert.Equal(new[] { "1", "2", "3", "4", "1", "2" }, ds.SPOTREBIC.Cast<revizeprofiDS.SPOTREBICRow>().Select(s => s.spoIDText));
                 Assert.Equal(8, ds.MERENI.Count);
                 Assert.All(ds.MERENI.Cast<revizeprofiDS.MERENIRow>(), m => Assert.Equal(2, m.merTechnikID));

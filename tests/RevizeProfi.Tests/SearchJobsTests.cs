@@ -133,6 +133,12 @@ namespace RevizeProfi.Tests
                     TestUi.Get<ComboBox>(f, "comboSpoOK").SelectedIndex = 2;
                 });
                 Assert.Equal(new[] { "A1", "A8" }, listed);
+                // A year that is no number is left out.
+                Assert.Equal(new[] { "B1" }, Search(form, f =>
+                {
+                    TestUi.Get<ComboBox>(f, "comboZakaznik").SelectedIndex = 2;
+                    TestUi.Get<TextBox>(f, "textSpoRok").Text = "starý";
+                }));
             });
         }
 
@@ -188,6 +194,12 @@ namespace RevizeProfi.Tests
                         TestUi.Get<CheckBox>(f, "checkSpoLimity").Checked = true;
                         TestUi.Get<TextBox>(f, "textBoxRpe").Text = "2";
                         TestUi.Get<CheckBox>(f, "checkRp10A").Checked = false;
+                        // Boxes with no number leave their values as they are.
+                        TestUi.Get<TextBox>(f, "textBoxSpo11").Text = "rok";
+                        TestUi.Get<DateTimePicker>(f, "datePickerSpo1").Value = new DateTime(2024, 5, 2);
+                        TestUi.Get<TextBox>(f, "textBoxDu10A").Text = "";
+                        TestUi.Get<TextBox>(f, "textBoxIL").Text = "";
+                        TestUi.Get<CheckBox>(f, "checkIL").Checked = false;
                         TestUi.Click(f, "btnSave");
                     });
 
@@ -201,7 +213,8 @@ namespace RevizeProfi.Tests
                 Assert.Equal((2, true), (ds.MERENI.FindBymerID(9).merTechnikID, ds.MERENI.FindBymerID(9).merOk4));
                 Assert.Equal(1, ds.MERENI.FindBymerID(5).merTechnikID);
                 revizeprofiDS.HODNOTYRow hod = ds.HODNOTY.FindByhodID(a1.spoHodnotyID);
-                Assert.Equal((1, 2f, 0.2f), (a1.spoHodnotyID, hod.hodRp, hod.hodRp10a));
+                Assert.Equal((1, 2f, 0.2f, 0.1f, 3.5f), (a1.spoHodnotyID, hod.hodRp, hod.hodRp10a, hod.hodDu10a, hod.hodIL));
+                Assert.Equal((12, new DateTime(2024, 5, 2), new DateTime(2024, 3, 10)), (a1.spoInterval, a1.spoRevizedne, a1.spoRevizenext));
                 Assert.Equal(0, ds.MERENI.FindBymerID(1).merHodnotyID);
             });
         }

@@ -205,6 +205,9 @@ namespace RevizeProfi.Tests
                 {
                     shown = TestUi.Get<TextBox>(f, "textBoxRpe").Text;
                     TestUi.Get<TextBox>(f, "textBoxRpe").Text = "0.5";
+                    TestUi.Get<TextBox>(f, "textBoxIL").Text = "";
+                    TestUi.Get<TextBox>(f, "textBoxRizo").Text = "";
+                    TestUi.Get<CheckBox>(f, "checkRizo").Checked = false;
                     TestUi.Click(f, "button1");
                 });
                 Assert.Equal("0.4", shown);
@@ -219,7 +222,9 @@ namespace RevizeProfi.Tests
                 revizeprofiDS ds = TestUi.Stored();
                 revizeprofiDS.SPOTREBICRow pila = ds.SPOTREBIC.FindByspoID(2);
                 Assert.True(pila.spoHodnotyOK);
-                Assert.Equal(0.5f, ds.HODNOTY.FindByhodID(pila.spoHodnotyID).hodRp);
+                revizeprofiDS.HODNOTYRow hod = ds.HODNOTY.FindByhodID(pila.spoHodnotyID);
+                // A box with no number is a limit that is off.
+                Assert.Equal((0.5f, -1f, -1f), (hod.hodRp, hod.hodIL, hod.hodRizol));
                 Assert.Equal(new[] { 1f, 2f }, Limits(ds, ds.MERENI.FindBymerID(1).merHodnotyID));
                 Assert.Equal(new[] { 0.3f, 2f }, Limits(ds, 1));
             });
@@ -234,11 +239,14 @@ namespace RevizeProfi.Tests
                 TestUi.Select(form, "S1");
                 TestUi.Answer(() => TestUi.Click(form, "zrušPoložkuToolStripMenuItem"), TestUi.Press(DialogResult.No));
                 Assert.Equal(3, TestUi.Stored().SPOTREBIC.Count);
+                // Hala, which holds Dílna, holds an appliance of its own too.
+                form.revizeprofiDS.SPOTREBIC.FindByspoID(3).spoStromID = 1;
+                form.REVIZEprofiData.Update(form.revizeprofiDS.SPOTREBIC);
                 TestUi.Answer(() => TestUi.Click(form, "zrušPoložkuToolStripMenuItem"), TestUi.Press(DialogResult.Yes));
 
                 revizeprofiDS ds = TestUi.Stored();
                 Assert.Equal(new[] { "Kancelář 1-2", "Sklad 3-4" }, Bounds(ds));
-                Assert.Equal(new[] { "Sklad: 002 Lis" }, Appliances(ds));
+                Assert.Empty(Appliances(ds));
                 Assert.Equal(0, ds.MERENI.Count + ds.HODNOTY.Count);
                 Assert.Empty(form.treeView1.Nodes.Find("S1", true));
             });
@@ -283,6 +291,9 @@ namespace RevizeProfi.Tests
             {
                 REVIZEprofiForm form = StartOnData();
                 TestUi.Select(form, "P1");
+                // A count or an ID that is no number makes no copies.
+                TestUi.Answer(() => TestUi.Click(form, "namnožitMenuItem"), TestUi.Fill<CopyForm>(f => f.textSpoCount.Text = "dvě"));
+                TestUi.Answer(() => TestUi.Click(form, "namnožitMenuItem"), TestUi.Fill<CopyForm>(f => f.textSpoID.Text = "Vrtačka"));
                 // The dialog offers the appliance's own ID; 002 is taken as well.
                 TestUi.Answer(() => TestUi.Click(form, "namnožitMenuItem"), TestUi.Fill<CopyForm>(f => f.textSpoCount.Text = "2"));
 

@@ -192,22 +192,13 @@ namespace RevizeProfi
         private void getLimityChanges()
         {
             this.limityChanges = new Hashtable();
-            this.limityChanges["hodRp"] = MezniHodnota(this.textBoxRpe);
-            this.limityChanges["hodRp10a"] = MezniHodnota(this.textBoxRpe10A);
-            this.limityChanges["hodDu10a"] = MezniHodnota(this.textBoxDu10A);
-            this.limityChanges["hodRizol"] = MezniHodnota(this.textBoxRizo);
-            this.limityChanges["hodIL"] = MezniHodnota(this.textBoxIL);
-            this.limityChanges["hodIT"] = MezniHodnota(this.textBoxIT);
+            this.limityChanges["hodRp"] = MezniHodnotyForm.MezniHodnota(this.textBoxRpe);
+            this.limityChanges["hodRp10a"] = MezniHodnotyForm.MezniHodnota(this.textBoxRpe10A);
+            this.limityChanges["hodDu10a"] = MezniHodnotyForm.MezniHodnota(this.textBoxDu10A);
+            this.limityChanges["hodRizol"] = MezniHodnotyForm.MezniHodnota(this.textBoxRizo);
+            this.limityChanges["hodIL"] = MezniHodnotyForm.MezniHodnota(this.textBoxIL);
+            this.limityChanges["hodIT"] = MezniHodnotyForm.MezniHodnota(this.textBoxIT);
 
-        }
-
-        /// <summary>
-        /// The limit in the box, or -1 (keep) when the box is off or holds no number.
-        /// </summary>
-        private static float MezniHodnota(AMS.TextBox.NumericTextBox box)
-        {
-            float hodnota;
-            return box.Enabled && float.TryParse(box.Text, out hodnota) ? hodnota : -1f;
         }
 
         private void getMerChanges()

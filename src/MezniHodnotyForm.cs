@@ -101,9 +101,10 @@ namespace RevizeProfi
         }
 
         /// <summary>
-        /// The limit in the box, or -1 (off) when the box is off or holds no number.
+        /// The limit in the box, or -1 when the box is off or holds no number (here the limit is
+        /// off; the bulk edit keeps the existing one).
         /// </summary>
-        private static float MezniHodnota(AMS.TextBox.NumericTextBox box)
+        internal static float MezniHodnota(AMS.TextBox.NumericTextBox box)
         {
             float hodnota;
             return box.Enabled && float.TryParse(box.Text, out hodnota) ? hodnota : -1;

@@ -1,4 +1,4 @@
-// The send-to-instrument dialog. Its only menu item (REVIZEprofiForm.2.cs:29-30) is hidden and
+// The send-to-instrument dialog. Its only menu item (REVIZEprofiForm.Commands.cs) is hidden and
 // disabled at every start and the program holds no sending protocol, so this is a plain dialog
 // the caller can show and close.
 using System.Windows.Forms;

@@ -71,7 +71,7 @@ namespace RevizeProfi
       }
       else
       {
-        revizeprofiDS.STROMRow parRow = (revizeprofiDS.STROMRow)revizeprofiDS.STROM.FindBytreeID(parID);
+        revizeprofiDS.STROMRow parRow = revizeprofiDS.STROM.FindBytreeID(parID);
         // A node's descendants are exactly the rows whose treeLeft/treeRight interval lies inside
         // the parent's interval, so one Select returns the parent itself plus its whole subtree,
         // limited to the same customer.
@@ -94,7 +94,7 @@ namespace RevizeProfi
 
       if (e.Button == MouseButtons.Right)
       {
-        TreeNode node = ((TreeView)this.treeView1).GetNodeAt(e.X, e.Y);
+        TreeNode node = this.treeView1.GetNodeAt(e.X, e.Y);
         // Right-click selects the node under the cursor before showing the menu, so menu actions
         // act on that node and not on an earlier selection.
         if ((lastNode != node))
@@ -104,7 +104,7 @@ namespace RevizeProfi
         }
 
         Point ht = new Point(e.X, e.Y);
-        ht = ((Control)this.treeView1).PointToScreen(ht);
+        ht = this.treeView1.PointToScreen(ht);
         this.contextMenuStrip1.Show(ht);
       }
     }
@@ -134,7 +134,7 @@ namespace RevizeProfi
       int vertScrollBarWidth = (senderComboBox.Items.Count > senderComboBox.MaxDropDownItems) ? SystemInformation.VerticalScrollBarWidth : 0;
 
       int newWidth;
-      foreach (object s in ((ComboBox)sender).Items)
+      foreach (object s in senderComboBox.Items)
       {
         // Each item's text width plus the scrollbar width, if one will be shown, widens the
         // drop-down; it is never narrowed below its current width.

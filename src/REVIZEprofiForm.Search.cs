@@ -36,18 +36,14 @@ namespace RevizeProfi
         /* načtení a uložení dat z csv souboru*/
         while (csv.ReadNextRecord())
         {
-          // The widths array only mirrors the row values so the first field can be checked before
-          // the row is added.
-          string[] widths = new string[fieldCount];
           DataRow dr = dt.NewRow();
           for (int i = 0; i < fieldCount; i++)
           {
             dr[i] = csv[i];
-            widths[i] = csv[i];
           }
           // Records whose first field is blank are dropped, so trailing empty lines or
           // separator-only rows do not become data rows.
-          if (widths[0].Trim() != "")
+          if (csv[0].Trim() != "")
           {
             dt.Rows.Add(dr);
           }

@@ -149,18 +149,18 @@ namespace RevizeProfi
             if (buttonSpo2.Enabled)
             {
                 RevizeNodeSpotrebic spoNode = lastNode.Tag as RevizeNodeSpotrebic;
-                Int32 znrowid = (Int32)(((RevizeNode)lastNode.Parent.Tag).ID);
+                Int32 stromID = (Int32)(((RevizeNode)lastNode.Parent.Tag).ID);
                 Int32 spoid = (Int32)(spoNode.ID);
-                Int32 neweqip = 0;
-                Boolean bFormClosing = SpotrebicExists(textBoxSpo1.Text, znrowid, out neweqip);
+                Int32 existujiciSpoID = 0;
+                Boolean duplicitniID = SpotrebicExists(textBoxSpo1.Text, stromID, out existujiciSpoID);
                 // A match counts as a duplicate only when it belongs to another appliance, so
                 // saving an appliance under its own unchanged ID is allowed.
-                bFormClosing = bFormClosing && (neweqip != spoid);
+                duplicitniID = duplicitniID && (existujiciSpoID != spoid);
 
                 BindingManagerBase bind = this.sPOTREBICBindingSource.CurrencyManager;
                 DataRowView datarowview = (DataRowView)bind.Current;
-                Boolean limrec = Convert.ToBoolean(datarowview["spoHodnotyOK"]);
-                Int32 currhlim = Convert.ToInt32(datarowview["spoHodnotyID"]);
+                Boolean hodnotyOK = Convert.ToBoolean(datarowview["spoHodnotyOK"]);
+                Int32 hodnotyID = Convert.ToInt32(datarowview["spoHodnotyID"]);
                 foreach (Binding b in bind.Bindings)
                 {
                     // Mono parses an empty next date as 1.1.0001 where .NET stores none, so the
@@ -168,7 +168,7 @@ namespace RevizeProfi
                     if (b.Control == textBoxSpo13 && textBoxSpo13.Text == "") continue;
                     if (b.Control.Name == "textBoxSpo1")
                     {
-                        if (bFormClosing)
+                        if (duplicitniID)
                         {
                             MessageBox.Show("Spotřebič se zvoleným ID již v aktuální složce existuje!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             // ReadValue reloads the control from the row, so the WriteValue below
@@ -181,7 +181,7 @@ namespace RevizeProfi
                 // A limit value record is created only when none exists yet and the limits cycle
                 // button is on its second state. The new ID is stored on the row before
                 // EndCurrentEdit, so it is saved together with the appliance.
-                if (!limrec && btnSpoLimity.Index == 1 && currhlim == 0)
+                if (!hodnotyOK && btnSpoLimity.Index == 1 && hodnotyID == 0)
                 {
                     MezniHodnotyForm mhodForm = new MezniHodnotyForm();
                     mhodForm.CurrID = 0;
@@ -199,7 +199,7 @@ namespace RevizeProfi
                 REVIZEprofiData.Update(this.revizeprofiDS.SPOTREBIC);
                 // After a rejected ID the node text is left unchanged, because the row still holds
                 // the old ID.
-                if (lastNode != null && lastNode.Name[0] == 'P' && !bFormClosing)
+                if (lastNode != null && lastNode.Name[0] == 'P' && !duplicitniID)
                 {
                     // The node text is the ID in brackets followed by the value of textBoxSpo14.
                     // The status flag is copied into the node tag so the node can reflect it.

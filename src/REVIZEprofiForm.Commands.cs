@@ -645,9 +645,9 @@ namespace RevizeProfi
                     // silently do nothing.
                     if (copyqty > 0 && copyqty < 99 && cf.textSpoID.Text != "")
                     {
-                        int spospoiditemid = 0;
-                        int spospoidlen = cf.textSpoID.Text.Length;
-                        string spospoidpadstr = "";
+                        int startNumber = 0;
+                        int numberWidth = cf.textSpoID.Text.Length;
+                        string prefix = "";
                         // The greedy first group takes everything up to the last non-digit, and
                         // the second group takes the trailing digits. "A007" splits into prefix
                         // "A" and digits "007", so the width of 3 keeps the zero padding on the
@@ -655,25 +655,25 @@ namespace RevizeProfi
                         Match m = Regex.Match(cf.textSpoID.Text, "(.*[^\\d]+)(\\d+)");
                         if (m.Success)
                         {
-                            spospoiditemid = int.Parse(m.Groups[2].Value);
-                            spospoidlen = m.Groups[2].Value.Length;
-                            spospoidpadstr = m.Groups[1].Value;
+                            startNumber = int.Parse(m.Groups[2].Value);
+                            numberWidth = m.Groups[2].Value.Length;
+                            prefix = m.Groups[1].Value;
                         }
                         else
                         {
                             // With no text prefix the whole ID must be a plain integer; any
                             // other ID makes no copies. The padding width then stays at the full
                             // text length, so "007" keeps three digits.
-                            if (!int.TryParse(cf.textSpoID.Text, out spospoiditemid)) copyqty = 0;
+                            if (!int.TryParse(cf.textSpoID.Text, out startNumber)) copyqty = 0;
                         }
                         // Numbering starts at the parsed number itself and goes on until copyqty
                         // copies are made; an ID the location already holds (the appliance's own
                         // ID offered by the dialog) is skipped. For example, "A007" of the
                         // appliance A007 with a count of 3 gives A008, A009 and A010.
                         int made = 0;
-                        for (int idx = spospoiditemid; made < copyqty; idx++)
+                        for (int idx = startNumber; made < copyqty; idx++)
                         {
-                            string spoIDStr = spospoidpadstr + idx.ToString().PadLeft(spospoidlen, '0');
+                            string spoIDStr = prefix + idx.ToString().PadLeft(numberWidth, '0');
                             if (CopySpotrebic(lastNode, lastNode.Parent, spoIDStr) == 0) made++;
                         }
                     }

@@ -335,24 +335,24 @@ namespace RevizeProfi
 
         private void dateTimePickerSpo1_ValueChanged(Object sender, EventArgs e)
         {
-            Int32 i = 0;
+            Int32 interval = 0;
             // TryParse leaves 0 on invalid text, so the next date is recomputed only for a
             // positive number of months. For example, a date of 15 Jan with 12 months gives 15 Jan
             // of the following year.
-            Int32.TryParse(this.textBoxSpo11.Text, out i);
-            if (i > 0)
+            Int32.TryParse(this.textBoxSpo11.Text, out interval);
+            if (interval > 0)
             {
-                this.textBoxSpo13.Text = this.datePickerSpo1.Value.AddMonths(i).ToShortDateString();
+                this.textBoxSpo13.Text = this.datePickerSpo1.Value.AddMonths(interval).ToShortDateString();
             }
         }
 
         private void textBoxSpo11_TextChanged(Object sender, EventArgs e)
         {
-            Int32 i = 0;
-            Int32.TryParse(this.textBoxSpo11.Text, out i);
-            if (i > 0)
+            Int32 interval = 0;
+            Int32.TryParse(this.textBoxSpo11.Text, out interval);
+            if (interval > 0)
             {
-                this.textBoxSpo13.Text = this.datePickerSpo1.Value.AddMonths(i).ToShortDateString();
+                this.textBoxSpo13.Text = this.datePickerSpo1.Value.AddMonths(interval).ToShortDateString();
             }
         }
 
@@ -848,13 +848,13 @@ namespace RevizeProfi
             // nothing happens and no dialog is shown.
             if (nodestrom != null && (Rights & RightsEnum.AddSpotrebic) == RightsEnum.AddSpotrebic)
             {
-                DataView dvstrom = this.revizeprofiDS.SPOTREBIC.DefaultView;
+                DataView dvspotrebic = this.revizeprofiDS.SPOTREBIC.DefaultView;
                 // The filter is set on the table's shared DefaultView, so it stays applied to that
                 // view after the export.
-                dvstrom.RowFilter = String.Format("spoStromID = {0}", (Int32)nodestrom.ID);
+                dvspotrebic.RowFilter = String.Format("spoStromID = {0}", (Int32)nodestrom.ID);
                 // Each appliance in the folder is joined with its measurement row through
                 // spoMereniID, and appliances without a measurement are kept.
-                DataTable sprt = SQLOps.SQLOps.OuterJoin(dvstrom.ToTable(), this.revizeprofiDS.MERENI, "spoMereniID", "merID");
+                DataTable sprt = SQLOps.SQLOps.OuterJoin(dvspotrebic.ToTable(), this.revizeprofiDS.MERENI, "spoMereniID", "merID");
                 if (saveFileDialog1.ShowDialog(this) == DialogResult.OK)
                 {
                     WriteCSV(sprt, saveFileDialog1.FileName, true, ";", true, false, Encoding.Default);

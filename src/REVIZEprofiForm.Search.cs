@@ -221,12 +221,12 @@ namespace RevizeProfi
       Hashtable sfiltr = new Hashtable();
 
       #region iterator
-      List<string> buff = new List<string>();
+      List<string> stromIDs = new List<string>();
       foreach (int umisteni in getVybraneUmisteni())
       {
         // zakID is ignored when parID is nonzero, so passing 0 here is harmless; a selected
         // location that is the root of a customer is still looked up by its own treeID.
-        buff.AddRange(NajdiUmisteni(umisteni, 0));
+        stromIDs.AddRange(NajdiUmisteni(umisteni, 0));
       }
       #endregion
 
@@ -242,12 +242,12 @@ namespace RevizeProfi
       // In this nested-set layout a row with treeRight - treeLeft = 1 has nothing between its
       // bounds, i.e. it is a leaf; only leaf locations are searched.
       string tree = string.Format("treeRight - treeLeft = 1 and treeZakaznikID = {0}", zakaznikID);
-      if (buff.Count > 0)
+      if (stromIDs.Count > 0)
       {
         // The IDs come from NajdiUmisteni as plain integers, so joining them builds a valid IN
         // list, e.g. "treeID IN (4, 7, 9)". With nothing selected the clause is dropped and every
         // leaf of the customer matches.
-        tree += " and treeID IN (" + string.Join(", ", buff.ToArray()) + ")";
+        tree += " and treeID IN (" + string.Join(", ", stromIDs.ToArray()) + ")";
       }
       sfiltr.Add("STROM", tree);
       sfiltr.Add("SPOTREBIC", "");
@@ -268,10 +268,10 @@ namespace RevizeProfi
         Hashtable sfiltr = new Hashtable();
 
         #region iterator
-        List<string> buff = new List<string>();
+        List<string> stromIDs = new List<string>();
         foreach (int umisteni in getVybraneUmisteni())
         {
-          buff.AddRange(NajdiUmisteni(umisteni, 0));
+          stromIDs.AddRange(NajdiUmisteni(umisteni, 0));
         }
         #endregion
 
@@ -283,9 +283,9 @@ namespace RevizeProfi
 
         sfiltr.Add("ZAKAZNIK", string.Format("zakID = {0}", zakaznikID));
         string tree = string.Format("treeRight - treeLeft = 1 and treeZakaznikID = {0}", zakaznikID);
-        if (buff.Count > 0)
+        if (stromIDs.Count > 0)
         {
-          tree += " and treeID IN (" + string.Join(", ", buff.ToArray()) + ")";
+          tree += " and treeID IN (" + string.Join(", ", stromIDs.ToArray()) + ")";
         }
         sfiltr.Add("STROM", tree);
         // The #...# form is a DataTable date literal; datumDo must be a date string the expression

@@ -341,7 +341,7 @@ namespace RevizeProfi
             this.comboBoxSpo1.DataBindings.Add(new Binding("SelectedIndex", bs, "spoTrida", true, DataSourceUpdateMode.Never));
             this.comboSpoPostup.DataBindings.Add(new Binding("SelectedValue", bs, "spoPostupID", true, DataSourceUpdateMode.Never));
             this.datePickerSpo1.DataBindings.Add(new Binding("Value", bs, "spoRevizedne", true, DataSourceUpdateMode.Never));
-            ((Control)this.btnSpoLimity).DataBindings.Add(new Binding("Index", bs, "spoHodnotyOK", true, DataSourceUpdateMode.Never));
+            this.btnSpoLimity.DataBindings.Add(new Binding("Index", bs, "spoHodnotyOK", true, DataSourceUpdateMode.Never));
             this.textBoxSpo11.DataBindings.Add(new Binding("Text", bs, "spoInterval", true, DataSourceUpdateMode.Never));
             this.textBoxSpo13.DataBindings.Add(new Binding("Text", bs, "spoRevizenext", true, DataSourceUpdateMode.Never));
             this.richTextBoxSpo1.DataBindings.Add(new Binding("Text", bs, "spoPozn", true, DataSourceUpdateMode.Never));
@@ -358,13 +358,13 @@ namespace RevizeProfi
         public void RebindFlagRizo(ComboBox cb)
         {
             cb.Items.Clear();
-            cb.Items.AddRange((object[])arrFlagRizo);
+            cb.Items.AddRange(arrFlagRizo);
         }
 
         public void RebindPrurez(ComboBox cb)
         {
             cb.Items.Clear();
-            cb.Items.AddRange((object[])arrPrurez);
+            cb.Items.AddRange(arrPrurez);
         }
 
         private void BindMereni(BindingSource bs)

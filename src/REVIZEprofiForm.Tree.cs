@@ -830,7 +830,7 @@ namespace RevizeProfi
                 
                 this.mERENIBindingSource.Position = i;
 
-                CurrencyManager cm = (CurrencyManager)this.mERENIBindingSource.CurrencyManager;
+                CurrencyManager cm = this.mERENIBindingSource.CurrencyManager;
 
                 foreach (Binding b in cm.Bindings)
                 {

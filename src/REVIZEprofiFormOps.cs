@@ -249,7 +249,7 @@ namespace RevizeProfi
 			{
 				TreeNode newNode = (TreeNode)src.Clone();
 				destSlozka.Nodes.Add(newNode);
-				((MWTreeView)treeView1).Sort();
+				treeView1.Sort();
 
 				row.spoStromID = treeID;
 				// Closing the edit before Update makes the new folder ID part of what is saved.
@@ -287,7 +287,7 @@ namespace RevizeProfi
 
 		public void UpdateSpotrebicNode(int spoID, revizeprofiDS.SPOTREBICRow spo)
 		{
-			TreeNode[] nodes = ((MWTreeView)treeView1).Nodes.Find("P" + spoID.ToString(), true);
+			TreeNode[] nodes = treeView1.Nodes.Find("P" + spoID.ToString(), true);
 			// The node is updated only when exactly one match is found; otherwise the tree is left
 			// as is.
 			if(nodes.Length == 1)
@@ -634,7 +634,7 @@ namespace RevizeProfi
 		{
 			// The customer node must already be a root of the tree; indexing [0] throws if it is
 			// missing.
-			TreeNode trNode = ((MWTreeView)treeView1).Nodes.Find("Z" + zakID.ToString(), false)[0];
+			TreeNode trNode = treeView1.Nodes.Find("Z" + zakID.ToString(), false)[0];
 			foreach(string txt in levels)
 			{
 				// Below the customer node the parent ID is 0, which marks a top-level folder.
@@ -652,7 +652,7 @@ namespace RevizeProfi
 				}
 				else
 				{
-					trNode = ((MWTreeView)treeView1).Nodes.Find("S" + stromRows[0]["treeID"].ToString(), true)[0];
+					trNode = treeView1.Nodes.Find("S" + stromRows[0]["treeID"].ToString(), true)[0];
 				}
 			}
 			return trNode;

@@ -227,8 +227,7 @@ namespace RevizeProfi
             StringBuilder select = new StringBuilder();
             select.Append("spoStromID = ").Append(sID.ToString());
 
-            DataRow[] rows = revizeprofiDS.SPOTREBIC.Select(select.ToString());
-            return rows;
+            return revizeprofiDS.SPOTREBIC.Select(select.ToString());
         }
 
         /// <summary>
@@ -545,8 +544,7 @@ namespace RevizeProfi
 
         private DataRow[] getSpotrebiceByTreeID(int treeID)
         {
-            DataRow[] rows = this.revizeprofiDS.SPOTREBIC.Select("spoStromID = " + treeID.ToString());
-            return rows;
+            return this.revizeprofiDS.SPOTREBIC.Select("spoStromID = " + treeID.ToString());
         }
 
         /// <summary>
@@ -711,8 +709,7 @@ namespace RevizeProfi
                 string[] strArray2 = new string[qry.Columns.Count];
                 for (int k = 0; k < qry.Columns.Count; k++)
                 {
-                    object o = qry.Rows[j][k];
-                    strArray2[k] = GetWriteableValue(o);
+                    strArray2[k] = GetWriteableValue(qry.Rows[j][k]);
                 }
                 sw.WriteLine(s + string.Join(s + between + s, strArray2) + s);
             }

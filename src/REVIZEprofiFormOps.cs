@@ -39,28 +39,23 @@ namespace RevizeProfi
 
 		private void CancelEdit(string selnode)
 		{
-			BindingManagerBase cm;
 			switch(selnode[0])
 			{
 				case 'Z':		// Zákazník
-					cm = zAKAZNIKBindingSource.CurrencyManager;
-					cm.CancelCurrentEdit();
+					zAKAZNIKBindingSource.CurrencyManager.CancelCurrentEdit();
 					ChangeReadOnly(panelZakaznik, "buttonZak1", "buttonZak2", false);
 					break;
 				case 'S':		// Složka
-					cm = sTROMBindingSource.CurrencyManager;
-					cm.CancelCurrentEdit();
+					sTROMBindingSource.CurrencyManager.CancelCurrentEdit();
 					ChangeReadOnly(panelSlozka, "buttonSlo1", "buttonSlo2", false);
 					break;
 				case 'P':		// Spotřebič
-					cm = sPOTREBICBindingSource.CurrencyManager;
-					cm.CancelCurrentEdit();
+					sPOTREBICBindingSource.CurrencyManager.CancelCurrentEdit();
 					buttonMZ.Enabled = true;
 					ChangeReadOnly(panelSpotrebic, "buttonSpo1", "buttonSpo2", false);
 					break;
 				case 'M':		// Měření
-					cm = mERENIBindingSource.CurrencyManager;
-					cm.CancelCurrentEdit();
+					mERENIBindingSource.CurrencyManager.CancelCurrentEdit();
 					buttonMerMZ.Enabled = true;
 					ChangeReadOnly(panelMereni, "buttonMer1", "buttonMer2", false);
 					break;
@@ -552,8 +547,7 @@ namespace RevizeProfi
 		public void FillBufTable()
 		{
 			revizeprofiDS.BUFER.Clear();
-			DataRowCollection zak = revizeprofiDS.ZAKAZNIK.Rows;
-			foreach(DataRow rZak in zak)
+			foreach(DataRow rZak in revizeprofiDS.ZAKAZNIK.Rows)
 			{
 				// treeLeft + 1 = treeRight selects leaf folders only, so each path in the work
 				// list ends at a folder with no subfolders; this relies on TreeRecalc having set

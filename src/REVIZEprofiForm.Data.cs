@@ -23,9 +23,9 @@ namespace RevizeProfi
         {
             Single? hodnota = parseSingle(((TextBox)sender).Text);
 
-            float limitOk = Convert.ToSingle(mezniHodnoty[limitKey]);
+            float limit = Convert.ToSingle(mezniHodnoty[limitKey]);
             // A negative limit is treated as a warning before the value is even looked at.
-            bool vystraha = (limitOk < 0);
+            bool vystraha = (limit < 0);
             if (hodnota != null)
             {
                 try
@@ -34,11 +34,11 @@ namespace RevizeProfi
                     // mezniHodnoty is compared as a lower bound.
                     if (limitKey == "Rizo")
                     {
-                        vystraha = (hodnota > limitOk) || (limitOk < 0);
+                        vystraha = (hodnota > limit) || (limit < 0);
                     }
                     else
                     {
-                        vystraha = (hodnota < limitOk) || (limitOk < 0);
+                        vystraha = (hodnota < limit) || (limit < 0);
                     }
 
                 }
@@ -147,11 +147,11 @@ namespace RevizeProfi
                 return (int)z[0]["spoID"];
             }
             //pokud neexistuje vytvor novy
-            revizeprofiDS.SPOTREBICRow zak = revizeprofiDS.SPOTREBIC.NewSPOTREBICRow();
-            zak.spoIDText = IDText;
-            zak.spoStromID = treeID;
-            revizeprofiDS.SPOTREBIC.Rows.Add(zak);
-            return zak.spoID;
+            revizeprofiDS.SPOTREBICRow spo = revizeprofiDS.SPOTREBIC.NewSPOTREBICRow();
+            spo.spoIDText = IDText;
+            spo.spoStromID = treeID;
+            revizeprofiDS.SPOTREBIC.Rows.Add(spo);
+            return spo.spoID;
         }
 
         /*
@@ -166,11 +166,11 @@ namespace RevizeProfi
                 return Convert.ToByte(z[0]["prisID"].ToString());
             }
             //pokud neexistuje vytvor novy
-            revizeprofiDS.PRISTROJRow zak = revizeprofiDS.PRISTROJ.NewPRISTROJRow();
-            zak.prisSerNo = serNo;
-            zak.prisTyp = "REVEXprofi";
-            revizeprofiDS.PRISTROJ.Rows.Add(zak);
-            return Convert.ToByte(zak.prisID);
+            revizeprofiDS.PRISTROJRow pris = revizeprofiDS.PRISTROJ.NewPRISTROJRow();
+            pris.prisSerNo = serNo;
+            pris.prisTyp = "REVEXprofi";
+            revizeprofiDS.PRISTROJ.Rows.Add(pris);
+            return Convert.ToByte(pris.prisID);
         }
 
         /// <summary>
@@ -181,24 +181,24 @@ namespace RevizeProfi
         private int TreeUpdatePath(int zakID, ArrayList levels)
         {
             int parID = 0;
-            int zadID = 0;
+            int treeID = 0;
             foreach (string tx in levels)
             {
                 DataRow[] z = revizeprofiDS.STROM.Select("treeZakaznikID = " + zakID.ToString() + " AND treeText = '" + (tx ?? "").Replace("'", "''") + "' AND treeParID = " + parID.ToString());
 
                 if (z != null && z.Length == 1)
                 {
-                    parID = zadID = (int)z[0]["treeID"];
+                    parID = treeID = (int)z[0]["treeID"];
                 }
                 else
                 {
                     // New nodes get treeLeft and treeRight of 0. They stay that way until
                     // TreeRecalc renumbers the tree, so range queries on them fail until then.
                     revizeprofiDS.STROMRow treeRow = this.revizeprofiDS.STROM.AddSTROMRow(parID, zakID, 0,0, tx, "");
-                    parID = zadID = treeRow.treeID;
+                    parID = treeID = treeRow.treeID;
                 }
             }
-            return zadID;
+            return treeID;
         }
 
 
@@ -469,11 +469,11 @@ namespace RevizeProfi
             // update.
             if (parID > 0)
             {
-                DataRow[] zak = treeTable.Select("treeID = " + parID.ToString());
-                if (zak != null && zak.Length == 1)
+                DataRow[] parRows = treeTable.Select("treeID = " + parID.ToString());
+                if (parRows != null && parRows.Length == 1)
                 {
-                    zak[0]["treeRight"] = i;
-                    zak[0]["treeLeft"] = left;
+                    parRows[0]["treeRight"] = i;
+                    parRows[0]["treeLeft"] = left;
                 }
             }
             return i + 1;
@@ -521,21 +521,21 @@ namespace RevizeProfi
         /// </summary>
         private void DelTreeSpotrebicRow(DataRow spoRow)
         {
-            int sID = 0;
+            int hodID = 0;
             DataRow[] rows = this.revizeprofiDS.MERENI.Select("merSpotrebicID = " + spoRow["spoID"].ToString());
             foreach (DataRow mer in rows)
             {
-                sID = (int)mer["merHodnotyID"];
-                if (sID > 0)
+                hodID = (int)mer["merHodnotyID"];
+                if (hodID > 0)
                 {
-                    delHodnoty(sID);
+                    delHodnoty(hodID);
                 }
                 mer.Delete();
             }
-            sID = (int)spoRow["spoHodnotyID"];
-            if (sID > 0)
+            hodID = (int)spoRow["spoHodnotyID"];
+            if (hodID > 0)
             {
-                delHodnoty(sID);
+                delHodnoty(hodID);
             }
             spoRow.Delete();
         }
@@ -605,14 +605,14 @@ namespace RevizeProfi
          * */
         public DataTable fillSTROM(DataTable strom)
         {
-            DataTable xx = new DataTable("STROM");
-            xx.Columns.Add(new DataColumn("treeID", System.Type.GetType("System.Int32")));
-            xx.Columns.Add(new DataColumn("treeZakaznikID", System.Type.GetType("System.Int32")));
-            xx.Columns.Add(new DataColumn("treeText", System.Type.GetType("System.String")));
-            xx.Columns.Add(new DataColumn("treeText1", System.Type.GetType("System.String")));
-            xx.Columns.Add(new DataColumn("treeText2", System.Type.GetType("System.String")));
-            xx.Columns.Add(new DataColumn("treeText3", System.Type.GetType("System.String")));
-            xx.Columns.Add(new DataColumn("treeText4", System.Type.GetType("System.String")));
+            DataTable result = new DataTable("STROM");
+            result.Columns.Add(new DataColumn("treeID", System.Type.GetType("System.Int32")));
+            result.Columns.Add(new DataColumn("treeZakaznikID", System.Type.GetType("System.Int32")));
+            result.Columns.Add(new DataColumn("treeText", System.Type.GetType("System.String")));
+            result.Columns.Add(new DataColumn("treeText1", System.Type.GetType("System.String")));
+            result.Columns.Add(new DataColumn("treeText2", System.Type.GetType("System.String")));
+            result.Columns.Add(new DataColumn("treeText3", System.Type.GetType("System.String")));
+            result.Columns.Add(new DataColumn("treeText4", System.Type.GetType("System.String")));
 
             string join = Settings.Get("Strom/Oddelovac", @" \ ");
             List<string> txts = new List<string>();
@@ -622,12 +622,12 @@ namespace RevizeProfi
                 // node itself.
                 DataRow[] drs = this.revizeprofiDS.STROM.Select(
                 string.Format("treeLeft <= {0} and treeRight >= {1} and treeZakaznikID = {2}", rw["treeLeft"], rw["treeRight"], rw["treeZakaznikID"]), "treeLeft ASC");
-                DataRow rResult = xx.NewRow();
+                DataRow rResult = result.NewRow();
                 rResult["treeID"] = rw["treeID"];
                 rResult["treeZakaznikID"] = rw["treeZakaznikID"];
                 int j = 0;
 
-                foreach (DataRow ds in drs)
+                foreach (DataRow ancestor in drs)
                 {
                     j++;
                     // Levels beyond the fourth are left out of both the columns and the joined
@@ -636,8 +636,8 @@ namespace RevizeProfi
                     {
                         break;
                     }
-                    txts.Add((string)ds["treeText"]);
-                    rResult["treeText" + j.ToString()] = ds["treeText"];
+                    txts.Add((string)ancestor["treeText"]);
+                    rResult["treeText" + j.ToString()] = ancestor["treeText"];
                 }
                 for (int i = j + 1; i < 5; i++)
                 {
@@ -648,13 +648,13 @@ namespace RevizeProfi
                 // \ ", "Hala" and "Dilna" become "Hala  \  Dilna".
                 rResult["treeText"] = string.Join(" " + join + " ", txts.ToArray());
 
-                xx.Rows.Add(rResult);
+                result.Rows.Add(rResult);
                 txts.Clear();
             }
             // AcceptChanges marks all rows as Unchanged, so the table carries no pending
             // additions.
-            xx.AcceptChanges();
-            return xx;
+            result.AcceptChanges();
+            return result;
         }
 
 
@@ -672,46 +672,46 @@ namespace RevizeProfi
         }
 
         /// <summary>
-        /// Writes the table to filepath, overwriting any existing file. When Slashes is true every
+        /// Writes the table to filepath, overwriting any existing file. When Quotes is true every
         /// field is wrapped in double quotes; field contents are written as-is. With Caption set, a
         /// non-empty column Caption replaces the column name in the header.
         /// </summary>
-        public static void WriteCSV(DataTable qry, string filepath, bool WriteHeader, string between, bool Slashes, bool Caption, Encoding enc)
+        public static void WriteCSV(DataTable qry, string filepath, bool WriteHeader, string between, bool Quotes, bool Caption, Encoding enc)
         {
             StreamWriter sw = new StreamWriter(filepath, false, enc);
-            string s;
-            if (Slashes)
+            string quote;
+            if (Quotes)
             {
-                s = @"""";
+                quote = @"""";
             }
             else
             {
-                s = "";
+                quote = "";
             }
             if (WriteHeader)
             {
-                string[] strArray = new string[qry.Columns.Count];
+                string[] headerFields = new string[qry.Columns.Count];
                 for (int i = 0; i < qry.Columns.Count; i++)
                 {
                     if (Caption && (qry.Columns[i].Caption != ""))
                     {
-                        strArray[i] = GetWriteableValue(qry.Columns[i].Caption);
+                        headerFields[i] = GetWriteableValue(qry.Columns[i].Caption);
                     }
                     else
                     {
-                        strArray[i] = GetWriteableValue(qry.Columns[i].ColumnName);
+                        headerFields[i] = GetWriteableValue(qry.Columns[i].ColumnName);
                     }
                 }
-                sw.WriteLine(s + string.Join(s + between + s, strArray) + s);
+                sw.WriteLine(quote + string.Join(quote + between + quote, headerFields) + quote);
             }
             for (int j = 0; j < qry.Rows.Count; j++)
             {
-                string[] strArray2 = new string[qry.Columns.Count];
+                string[] fields = new string[qry.Columns.Count];
                 for (int k = 0; k < qry.Columns.Count; k++)
                 {
-                    strArray2[k] = GetWriteableValue(qry.Rows[j][k]);
+                    fields[k] = GetWriteableValue(qry.Rows[j][k]);
                 }
-                sw.WriteLine(s + string.Join(s + between + s, strArray2) + s);
+                sw.WriteLine(quote + string.Join(quote + between + quote, fields) + quote);
             }
             sw.Close();
             sw.Dispose();

@@ -984,7 +984,7 @@ namespace RevizeProfi
         private void CheckSelectedLevels(TreeNode last)
         {
             Hashtable SelNodes = new Hashtable();
-            bool stejnyTyp = false;
+            bool ruznyTyp = false;
 
             if (this.treeView1.SelNodes != null && this.treeView1.SelNodes.Count > 1)
             {
@@ -992,13 +992,13 @@ namespace RevizeProfi
                 {
                     if (node.Node.Name[0] != last.Name[0])
                     {
-                        stejnyTyp = true;
+                        ruznyTyp = true;
                     }
                 }
             }
             // A multi-selection is kept only for appliances or locations of a single type;
             // anything else collapses to the last node.
-            if ((last.Name[0] != 'P' && last.Name[0] != 'S') || stejnyTyp)
+            if ((last.Name[0] != 'P' && last.Name[0] != 'S') || ruznyTyp)
             {
                 SelNodes.Add(last.GetHashCode(), new MWCommon.MWTreeNodeWrapper(last));
                 this.treeView1.SelNodes = SelNodes;

@@ -555,7 +555,7 @@ namespace RevizeProfi
 				DataRow[] strom = revizeprofiDS.STROM.Select("treeLeft + 1 = treeRight AND treeZakaznikID = " + rZak["zakID"].ToString());
 				foreach(DataRow rStrom in strom)
 				{
-					string[] sb = GetLevels((int)rZak["zakID"], (int)rStrom["treeLeft"], (int)rStrom["treeRight"]);
+					string[] levels = GetLevels((int)rZak["zakID"], (int)rStrom["treeLeft"], (int)rStrom["treeRight"]);
 					DataRow[] rows = GetSpotrebice((int)rStrom["treeID"]);
 
 					// Empty leaf folders still get one row without an appliance, so the instrument
@@ -568,10 +568,10 @@ namespace RevizeProfi
 							d["bufZakaznikIDText"] = rZak["zakIDText"].ToString();
 							// GetLevels must return at least four entries; the work list holds
 							// four location levels per row.
-							d["bufLevel1"] = sb[0];
-							d["bufLevel2"] = sb[1];
-							d["bufLevel3"] = sb[2];
-							d["bufLevel4"] = sb[3];
+							d["bufLevel1"] = levels[0];
+							d["bufLevel2"] = levels[1];
+							d["bufLevel3"] = levels[2];
+							d["bufLevel4"] = levels[3];
 							d["bufSpotrebicIDText"] = r["spoIDText"].ToString();
 							revizeprofiDS.BUFER.Rows.Add(d);
 						}
@@ -580,10 +580,10 @@ namespace RevizeProfi
 					{
 						DataRow d = revizeprofiDS.BUFER.NewRow();
 						d["bufZakaznikIDText"] = rZak["zakIDText"].ToString();
-						d["bufLevel1"] = sb[0];
-						d["bufLevel2"] = sb[1];
-						d["bufLevel3"] = sb[2];
-						d["bufLevel4"] = sb[3];
+						d["bufLevel1"] = levels[0];
+						d["bufLevel2"] = levels[1];
+						d["bufLevel3"] = levels[2];
+						d["bufLevel4"] = levels[3];
 						revizeprofiDS.BUFER.Rows.Add(d);
 					}
 				}

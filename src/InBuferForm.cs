@@ -88,9 +88,7 @@ namespace RevizeProfi
             {
                 TreeNode tn1 = (TreeNode)x;
                 TreeNode tn2 = (TreeNode)y;
-                int ret_val = 0;
-                ret_val = String.Compare(tn1.Text, tn2.Text,true);
-                return ret_val;
+                return String.Compare(tn1.Text, tn2.Text,true);
             }
         }
         /// <summary>
@@ -626,11 +624,9 @@ namespace RevizeProfi
         {
             if (sPort.IsOpen)
             {
-                byte[] ToPC = new byte[255];
                 CalcCS();
-                ToPC = TxBuf;
-                int length = ToPC[0] + 1;
-                if (length < BufSize) sPort.Write(ToPC, 0, length);
+                int length = TxBuf[0] + 1;
+                if (length < BufSize) sPort.Write(TxBuf, 0, length);
                 return true;
             }
             else return false;
@@ -1269,8 +1265,7 @@ namespace RevizeProfi
                         Iq.ClearItems();
                         for (int i = 0; i < Duplicity.Count; i++)
                         {
-                            object res = Duplicity[i];
-                            SpotrTMP cb = (SpotrTMP)res;
+                            SpotrTMP cb = (SpotrTMP)Duplicity[i];
 
                             string vypis = cb.L1_TextID;
                             // Parts of one character or less are left out of the label.
@@ -1291,8 +1286,7 @@ namespace RevizeProfi
 
                         if (choice == 0)
                         {
-                            object res = Duplicity[index];
-                            SpotrTMP cb = (SpotrTMP)res;
+                            SpotrTMP cb = (SpotrTMP)Duplicity[index];
 
                             drB.bufLevel1 = cb.L1_TextID;
                             drB.bufLevel2 = cb.L2_TextID;
@@ -2378,12 +2372,10 @@ namespace RevizeProfi
             DataRowCollection rowsZak = MainForm.revizeprofiDS.ZAKAZNIK.Rows;
             this.Update();
             TreeNode node;
-            Int32 rrr;
             foreach (DataRow r in rowsZak)
             {
                 node = new TreeNode(r["zakIDText"].ToString(), 0, 0);
-                rrr = (Int32)r["zakID"];
-                node.Tag = rrr;
+                node.Tag = (Int32)r["zakID"];
                 node.Name = 'Z' + r["zakIDText"].ToString();
                 treeView1.Nodes.Add(node);
             }
@@ -2449,11 +2441,10 @@ namespace RevizeProfi
                 // changed.
                 if (isTreeNodeMovable(drNode, znode))
                 {
-                    TreeNode thatNode = drNode;
                     treeView1.Nodes.Remove(drNode);
                     // The node goes into znode's children at znode.Index + 1, which is znode's
                     // position among its own siblings.
-                    znode.Nodes.Insert(znode.Index + 1, thatNode);
+                    znode.Nodes.Insert(znode.Index + 1, drNode);
                 }
             }
         }

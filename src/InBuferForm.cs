@@ -1237,7 +1237,7 @@ namespace RevizeProfi
                     // Rows are matched by appliance ID text. No match files the row under the
                     // nezarazene folder, one match takes that path, and several matches ask the
                     // user.
-                    if (dr.spoTextID.ToString() == drB.bufSpotrebicIDText)
+                    if (dr.spoTextID == drB.bufSpotrebicIDText)
                     {
                         nalezenoVStromu++;
                         drB.bufLevel1 = dr.L1_TextID;
@@ -1315,10 +1315,10 @@ namespace RevizeProfi
             int i2 = 0;
             foreach (revizeprofiDS.BUFERRow sr in MainForm.revizeprofiDS.BUFER)
             {
-                node = new TreeNode(sr.bufZakaznikIDText.ToString(), 0, 0);
+                node = new TreeNode(sr.bufZakaznikIDText, 0, 0);
                 // Uses the same 'Z' + text naming as NactiZakazniky, so a row for an existing
                 // customer reuses its root node. The test above compares by text.
-                node.Name = 'Z' + sr.bufZakaznikIDText.ToString();
+                node.Name = 'Z' + sr.bufZakaznikIDText;
                 TreeNodeCollection nodych = treeView1.Nodes;
                 test = true;
                 foreach (TreeNode node2 in nodych)
@@ -2144,8 +2144,8 @@ namespace RevizeProfi
                     dsErr.bufPozn2 = merPozn2.Text;
                     dsErr.bufPozn3 = merPozn3.Text; ;
                     dsErr.bufPozn4 = merPozn4.Text;
-                    dsErr.bufDatmer = dateTimePickerMer1.Text.ToString();
-                    selNod.Text = dsErr.bufSpotrebicIDText.ToString() + " [" + dsErr.bufDatmer + "]";
+                    dsErr.bufDatmer = dateTimePickerMer1.Text;
+                    selNod.Text = dsErr.bufSpotrebicIDText + " [" + dsErr.bufDatmer + "]";
                     edituji = false;
                     button3.Enabled = false;
                     buttonMer1.Enabled = true;

@@ -1145,7 +1145,7 @@ namespace RevizeProfi
             TreeNode node;
             foreach (DataRow Lrow in L1rows)
             {
-                node = new TreeNode(Lrow["treeText"].ToString(), 1, 1);
+                node = new TreeNode(Lrow["treeText"].ToString(), (int)RevizeImageIndex.StromName, (int)RevizeImageIndex.StromName);
                 node.Name = "S" + Lrow["treeID"].ToString();
                 if (Lrow["treeText"].ToString() == duplicitni)
                 {
@@ -1315,7 +1315,7 @@ namespace RevizeProfi
             int i2 = 0;
             foreach (revizeprofiDS.BUFERRow sr in MainForm.revizeprofiDS.BUFER)
             {
-                node = new TreeNode(sr.bufZakaznikIDText, 0, 0);
+                node = new TreeNode(sr.bufZakaznikIDText, (int)RevizeImageIndex.NezName, (int)RevizeImageIndex.NezName);
                 // Uses the same 'Z' + text naming as NactiZakazniky, so a row for an existing
                 // customer reuses its root node. The test above compares by text.
                 node.Name = 'Z' + sr.bufZakaznikIDText;
@@ -1345,7 +1345,7 @@ namespace RevizeProfi
         {
             TreeNode node = new TreeNode();
             bool StavInit = true; bool sport = false; bool sport2 = false; bool tiskni = false;
-            int imgIndex = 1;
+            int imgIndex = (int)RevizeImageIndex.StromName;
 
             string nodSvoText = "";
 
@@ -1422,7 +1422,7 @@ namespace RevizeProfi
                     {
                         nodSvoText = sr.bufDatmer;
                         tiskni = true;
-                        imgIndex = 8;
+                        imgIndex = (int)RevizeImageIndex.MerName;
                     }
                     else sport = true;
                     break;
@@ -2374,7 +2374,7 @@ namespace RevizeProfi
             TreeNode node;
             foreach (DataRow r in rowsZak)
             {
-                node = new TreeNode(r["zakIDText"].ToString(), 0, 0);
+                node = new TreeNode(r["zakIDText"].ToString(), (int)RevizeImageIndex.NezName, (int)RevizeImageIndex.NezName);
                 node.Tag = (Int32)r["zakID"];
                 node.Name = 'Z' + r["zakIDText"].ToString();
                 treeView1.Nodes.Add(node);
@@ -2396,7 +2396,7 @@ namespace RevizeProfi
             TreeNode node1;
             foreach (DataRow r in rows)
             {
-                node1 = new TreeNode(r["treeText"].ToString(), 1, 1);
+                node1 = new TreeNode(r["treeText"].ToString(), (int)RevizeImageIndex.StromName, (int)RevizeImageIndex.StromName);
                 node1.Name = 'S' + r["treeID"].ToString();
                 node.Nodes.Add(node1);
                 if(node1.Level>5) return;

@@ -1032,93 +1032,93 @@ namespace RevizeProfi
         /// </summary>
         private void AddRadek(InBuferForm.DataMerak s)
         {
-            revizeprofiDS.BUFERRow dsErr = MainForm.revizeprofiDS.BUFER.NewBUFERRow();
+            revizeprofiDS.BUFERRow radek = MainForm.revizeprofiDS.BUFER.NewBUFERRow();
             if (s.merId != null)
             {
-                dsErr.bufTechnikID = Convert.ToByte(comboTechnik.SelectedValue);  
-                dsErr.bufRevID = Convert.ToByte(comboBoxRevex.SelectedValue);
+                radek.bufTechnikID = Convert.ToByte(comboTechnik.SelectedValue);  
+                radek.bufRevID = Convert.ToByte(comboBoxRevex.SelectedValue);
                                 
-                dsErr.bufLevel1 = "";dsErr.bufLevel2 = ""; dsErr.bufLevel3 = ""; dsErr.bufLevel4 = "";
+                radek.bufLevel1 = "";radek.bufLevel2 = ""; radek.bufLevel3 = ""; radek.bufLevel4 = "";
 
                 // Walks up to four parents from selNod. The topmost node found is the customer,
                 // and the nodes below it fill bufLevel1 to bufLevel4. Example: a selection at
                 // depth 2 gives customer, bufLevel1, bufLevel2.
-                dsErr.bufZakaznikIDText = selNod.Text;
+                radek.bufZakaznikIDText = selNod.Text;
                 if (selNod.Parent != null)
                 {
-                    dsErr.bufZakaznikIDText = selNod.Parent.Text;
-                    dsErr.bufLevel1 = selNod.Text;
+                    radek.bufZakaznikIDText = selNod.Parent.Text;
+                    radek.bufLevel1 = selNod.Text;
                     
                     if (selNod.Parent.Parent != null)
                     {
-                        dsErr.bufZakaznikIDText = selNod.Parent.Parent.Text;
-                        dsErr.bufLevel1 = selNod.Parent.Text;
-                        dsErr.bufLevel2 = selNod.Text;
+                        radek.bufZakaznikIDText = selNod.Parent.Parent.Text;
+                        radek.bufLevel1 = selNod.Parent.Text;
+                        radek.bufLevel2 = selNod.Text;
                         
                         if (selNod.Parent.Parent.Parent != null)
                         {
-                            dsErr.bufZakaznikIDText = selNod.Parent.Parent.Parent.Text;
-                            dsErr.bufLevel1 = selNod.Parent.Parent.Text;
-                            dsErr.bufLevel2 = selNod.Parent.Text;
-                            dsErr.bufLevel3 = selNod.Text;
+                            radek.bufZakaznikIDText = selNod.Parent.Parent.Parent.Text;
+                            radek.bufLevel1 = selNod.Parent.Parent.Text;
+                            radek.bufLevel2 = selNod.Parent.Text;
+                            radek.bufLevel3 = selNod.Text;
 
                             if (selNod.Parent.Parent.Parent.Parent != null)
                             {
-                                dsErr.bufZakaznikIDText = selNod.Parent.Parent.Parent.Parent.Text;
-                                dsErr.bufLevel1 = selNod.Parent.Parent.Parent.Text;
-                                dsErr.bufLevel2 = selNod.Parent.Parent.Text;
-                                dsErr.bufLevel3 = selNod.Parent.Text;
-                                dsErr.bufLevel4 = selNod.Text;
+                                radek.bufZakaznikIDText = selNod.Parent.Parent.Parent.Parent.Text;
+                                radek.bufLevel1 = selNod.Parent.Parent.Parent.Text;
+                                radek.bufLevel2 = selNod.Parent.Parent.Text;
+                                radek.bufLevel3 = selNod.Parent.Text;
+                                radek.bufLevel4 = selNod.Text;
                             }
                         }
                     }
                 }
-                dsErr.bufSpotrebicIDText = s.merId;
-                dsErr.bufDatmer = dateTimePickerMer1.Text;
-                dsErr.bufRp = s.merRp;
-                dsErr.bufRp10a = s.merRp10a;
-                dsErr.bufDu10a = s.merDu10a;
-                dsErr.bufRizol = s.merRizol;
-                dsErr.bufIna = s.merIna;
-                dsErr.bufIpe = s.merIpe;
-                dsErr.bufIpeInv = s.merIpeInv;
-                dsErr.bufIroz = s.merIroz;
-                dsErr.bufIrozInv = s.merIrozinv;
+                radek.bufSpotrebicIDText = s.merId;
+                radek.bufDatmer = dateTimePickerMer1.Text;
+                radek.bufRp = s.merRp;
+                radek.bufRp10a = s.merRp10a;
+                radek.bufDu10a = s.merDu10a;
+                radek.bufRizol = s.merRizol;
+                radek.bufIna = s.merIna;
+                radek.bufIpe = s.merIpe;
+                radek.bufIpeInv = s.merIpeInv;
+                radek.bufIroz = s.merIroz;
+                radek.bufIrozInv = s.merIrozinv;
                 // The power value from the instrument goes to bufPZ, and bufPC starts as "---".
-                dsErr.bufPC = "---";
+                radek.bufPC = "---";
 
-                dsErr.bufPozn1 = "";
-                dsErr.bufPozn2 = "";
-                dsErr.bufPozn3 = "";
-                dsErr.bufPozn4 = "";
-                dsErr.bufOk1 = false;
-                dsErr.bufOk2 = false;
-                dsErr.bufOk3 = false;
-                dsErr.bufOk4 = false; 
+                radek.bufPozn1 = "";
+                radek.bufPozn2 = "";
+                radek.bufPozn3 = "";
+                radek.bufPozn4 = "";
+                radek.bufOk1 = false;
+                radek.bufOk2 = false;
+                radek.bufOk3 = false;
+                radek.bufOk4 = false; 
                 // bufDone1 true makes DalsiVetve show the record as a blue node that opens the
                 // record.
-                dsErr.bufDone1 = true;
-                dsErr.bufDone2 = false;
-                dsErr.bufDone3 = false;             
-                dsErr.bufFlagPrurez = s.merFlagPrurez;
-                dsErr.bufFlagUriso = s.merFlagUriso;                
-                dsErr.bufHodDu10a = -1;
-                dsErr.bufHodIT = -1;
-                dsErr.bufHodIL = -1;
-                dsErr.bufHodRizol = -1;
-                dsErr.bufHodRp = -1;
-                dsErr.bufHodRp10a = -1;                
-                dsErr.bufIP = s.merIP;
-                dsErr.bufInaDotyk = "---";
-                dsErr.bufIpeDotyk = "---";
-                dsErr.bufIpeExt = s.merExt;
-                dsErr.bufIrozDotyk = s.merIrozDotyk;
-                dsErr.bufIrozExt = s.merExt;
-                dsErr.bufPExt = s.merExt;
-                dsErr.bufPosupID = 255;
-                dsErr.bufDodID = Convert.ToByte(comboDodavatel.SelectedValue);
-                dsErr.bufPZ = s.merPc;
-                MainForm.revizeprofiDS.BUFER.AddBUFERRow(dsErr);
+                radek.bufDone1 = true;
+                radek.bufDone2 = false;
+                radek.bufDone3 = false;             
+                radek.bufFlagPrurez = s.merFlagPrurez;
+                radek.bufFlagUriso = s.merFlagUriso;                
+                radek.bufHodDu10a = -1;
+                radek.bufHodIT = -1;
+                radek.bufHodIL = -1;
+                radek.bufHodRizol = -1;
+                radek.bufHodRp = -1;
+                radek.bufHodRp10a = -1;                
+                radek.bufIP = s.merIP;
+                radek.bufInaDotyk = "---";
+                radek.bufIpeDotyk = "---";
+                radek.bufIpeExt = s.merExt;
+                radek.bufIrozDotyk = s.merIrozDotyk;
+                radek.bufIrozExt = s.merExt;
+                radek.bufPExt = s.merExt;
+                radek.bufPosupID = 255;
+                radek.bufDodID = Convert.ToByte(comboDodavatel.SelectedValue);
+                radek.bufPZ = s.merPc;
+                MainForm.revizeprofiDS.BUFER.AddBUFERRow(radek);
             }
         }
     
@@ -1513,8 +1513,8 @@ namespace RevizeProfi
             {
                 if (nod.Tag != null && nod.Name[0] == 'P')
                 {
-                    revizeprofiDS.BUFERRow dsErr = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(nod.Tag));
-                    if(dsErr != null)
+                    revizeprofiDS.BUFERRow radek = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(nod.Tag));
+                    if(radek != null)
                     {
                         buttonMer1.Enabled = true;
                         // edituji is true while the fields are filled, because the Enter, Leave
@@ -1524,69 +1524,69 @@ namespace RevizeProfi
                         // The background is set before Text so that TextChanged can still turn it
                         // MistyRose against the limits.
                         merRpTextBox.BackColor = System.Drawing.Color.White;
-                        merRpTextBox.Text = dsErr.bufRp;
+                        merRpTextBox.Text = radek.bufRp;
                         merRp10aTextBox.BackColor = System.Drawing.Color.White;
-                        merRp10aTextBox.Text = dsErr.bufRp10a;
+                        merRp10aTextBox.Text = radek.bufRp10a;
                         merDu10aTextBox.BackColor = System.Drawing.Color.White;
-                        merDu10aTextBox.Text = dsErr.bufDu10a;
+                        merDu10aTextBox.Text = radek.bufDu10a;
                         merRizolTextBox.BackColor = System.Drawing.Color.White;
-                        merRizolTextBox.Text = dsErr.bufRizol;
+                        merRizolTextBox.Text = radek.bufRizol;
                         merInaTextBox.BackColor = System.Drawing.Color.White;
-                        merInaTextBox.Text = dsErr.bufIna;
+                        merInaTextBox.Text = radek.bufIna;
                         merInaDotykTextBox.BackColor = System.Drawing.Color.White;
-                        merInaDotykTextBox.Text = dsErr.bufInaDotyk;
+                        merInaDotykTextBox.Text = radek.bufInaDotyk;
                         merIpeTextBox.BackColor = System.Drawing.Color.White;
-                        merIpeTextBox.Text = dsErr.bufIpe;
+                        merIpeTextBox.Text = radek.bufIpe;
                         merIpeExtCheckBox.Enabled = true;
-                        merIpeExtCheckBox.Checked = dsErr.bufIpeExt;
+                        merIpeExtCheckBox.Checked = radek.bufIpeExt;
                         merIpeInvTextBox.BackColor = System.Drawing.Color.White;
-                        merIpeInvTextBox.Text = dsErr.bufIpeInv;
+                        merIpeInvTextBox.Text = radek.bufIpeInv;
                         merIpeDotykTextBox.BackColor = System.Drawing.Color.White;
-                        merIpeDotykTextBox.Text = dsErr.bufIpeDotyk;
+                        merIpeDotykTextBox.Text = radek.bufIpeDotyk;
                         merIrozTextBox.BackColor = System.Drawing.Color.White;
-                        merIrozTextBox.Text = dsErr.bufIroz;
+                        merIrozTextBox.Text = radek.bufIroz;
                         merIrozExtCheckBox.Enabled = true;
-                        merIrozExtCheckBox.Checked = dsErr.bufIrozExt;
+                        merIrozExtCheckBox.Checked = radek.bufIrozExt;
                         merIrozInvTextBox.BackColor = System.Drawing.Color.White;
-                        merIrozInvTextBox.Text = dsErr.bufIrozInv;
+                        merIrozInvTextBox.Text = radek.bufIrozInv;
                         merIrozDotykTextBox.BackColor = System.Drawing.Color.White;
-                        merIrozDotykTextBox.Text = dsErr.bufIrozDotyk;
+                        merIrozDotykTextBox.Text = radek.bufIrozDotyk;
                         merPZTextBox.BackColor = System.Drawing.Color.White;
-                        merPZTextBox.Text = dsErr.bufPZ;
+                        merPZTextBox.Text = radek.bufPZ;
                         merPExtCheckBox.Enabled = true;
-                        merPExtCheckBox.Checked = dsErr.bufPExt;
+                        merPExtCheckBox.Checked = radek.bufPExt;
                         merPCTextBox.BackColor = System.Drawing.Color.White;
-                        merPCTextBox.Text = dsErr.bufPC;
+                        merPCTextBox.Text = radek.bufPC;
                         merIPTextBox.BackColor = System.Drawing.Color.White;
-                        merIPTextBox.Text = dsErr.bufIP;
+                        merIPTextBox.Text = radek.bufIP;
                         dateTimePickerMer1.Enabled = true;
-                        dateTimePickerMer1.Text = dsErr.bufDatmer;
-                        merDone1.Checked = dsErr.bufDone1;
+                        dateTimePickerMer1.Text = radek.bufDatmer;
+                        merDone1.Checked = radek.bufDone1;
                         merDone1.Enabled = true;
-                        merDone2.Checked = dsErr.bufDone2;
+                        merDone2.Checked = radek.bufDone2;
                         merDone2.Enabled = true;
-                        merDone3.Checked = dsErr.bufDone3;
+                        merDone3.Checked = radek.bufDone3;
                         merDone3.Enabled = true;
-                        merFlagRizo.Text = dsErr.bufFlagUriso;
+                        merFlagRizo.Text = radek.bufFlagUriso;
                         merFlagRizo.Enabled = true;
-                        merPrurez.Text = dsErr.bufFlagPrurez;
+                        merPrurez.Text = radek.bufFlagPrurez;
                         merPrurez.Enabled = true;
                         merOk1.Enabled = true;
-                        if (dsErr.bufOk1) merOk1.SelectedIndex = 0;
+                        if (radek.bufOk1) merOk1.SelectedIndex = 0;
                         else merOk1.SelectedIndex = 1; 
                         merOk2.Enabled = true;
-                        if (dsErr.bufOk2) merOk2.SelectedIndex = 0;
+                        if (radek.bufOk2) merOk2.SelectedIndex = 0;
                         else merOk2.SelectedIndex = 1;
                         merOk3.Enabled = true;
-                        if (dsErr.bufOk3) merOk3.SelectedIndex = 0;
+                        if (radek.bufOk3) merOk3.SelectedIndex = 0;
                         else merOk3.SelectedIndex = 1;
                         merOk4.Enabled = true;
-                        if (dsErr.bufOk4) merOk4.SelectedIndex = 0;
+                        if (radek.bufOk4) merOk4.SelectedIndex = 0;
                         else merOk4.SelectedIndex = 1;
-                        merPozn1.Text = dsErr.bufPozn1;
-                        merPozn2.Text = dsErr.bufPozn2;
-                        merPozn3.Text = dsErr.bufPozn3;
-                        merPozn4.Text = dsErr.bufPozn4;
+                        merPozn1.Text = radek.bufPozn1;
+                        merPozn2.Text = radek.bufPozn2;
+                        merPozn3.Text = radek.bufPozn3;
+                        merPozn4.Text = radek.bufPozn4;
                         edituji = false;
                     }
                     else nastav = true;
@@ -2017,47 +2017,47 @@ namespace RevizeProfi
                 merPozn2.ReadOnly = true;
                 merPozn3.ReadOnly = true;
                 merPozn4.ReadOnly = true;               
-                revizeprofiDS.BUFERRow dsErr = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(selNod.Tag));
+                revizeprofiDS.BUFERRow radek = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(selNod.Tag));
 
-                if (dsErr != null)
+                if (radek != null)
                 {
-                    dsErr.bufRp = merRpTextBox.Text;
-                    dsErr.bufRp10a = merRp10aTextBox.Text;
-                    dsErr.bufDu10a = merDu10aTextBox.Text;
-                    dsErr.bufRizol = merRizolTextBox.Text;
-                    dsErr.bufIna = merInaTextBox.Text;
-                    dsErr.bufInaDotyk = merInaDotykTextBox.Text;
-                    dsErr.bufIpe = merIpeTextBox.Text;
-                    dsErr.bufIpeExt = merIpeExtCheckBox.Checked;
-                    dsErr.bufIpeInv = merIpeInvTextBox.Text;
-                    dsErr.bufIpeDotyk = merIpeDotykTextBox.Text;
-                    dsErr.bufIroz = merIrozTextBox.Text;
-                    dsErr.bufIrozExt = merIrozExtCheckBox.Checked;
-                    dsErr.bufIrozInv = merIrozInvTextBox.Text;
-                    dsErr.bufIrozDotyk = merIrozDotykTextBox.Text;
-                    dsErr.bufPZ = merPZTextBox.Text;
-                    dsErr.bufPExt = merPExtCheckBox.Checked;
-                    dsErr.bufPC = merPCTextBox.Text;
-                    dsErr.bufIP = merIPTextBox.Text;
-                    dsErr.bufDatmer = dateTimePickerMer1.Text;
-                    dsErr.bufDone1 = merDone1.Checked;
-                    dsErr.bufDone2 = merDone2.Checked;
-                    dsErr.bufDone3 = merDone3.Checked;
-                    dsErr.bufFlagUriso = merFlagRizo.Text;
-                    dsErr.bufFlagPrurez = merPrurez.Text;                 
+                    radek.bufRp = merRpTextBox.Text;
+                    radek.bufRp10a = merRp10aTextBox.Text;
+                    radek.bufDu10a = merDu10aTextBox.Text;
+                    radek.bufRizol = merRizolTextBox.Text;
+                    radek.bufIna = merInaTextBox.Text;
+                    radek.bufInaDotyk = merInaDotykTextBox.Text;
+                    radek.bufIpe = merIpeTextBox.Text;
+                    radek.bufIpeExt = merIpeExtCheckBox.Checked;
+                    radek.bufIpeInv = merIpeInvTextBox.Text;
+                    radek.bufIpeDotyk = merIpeDotykTextBox.Text;
+                    radek.bufIroz = merIrozTextBox.Text;
+                    radek.bufIrozExt = merIrozExtCheckBox.Checked;
+                    radek.bufIrozInv = merIrozInvTextBox.Text;
+                    radek.bufIrozDotyk = merIrozDotykTextBox.Text;
+                    radek.bufPZ = merPZTextBox.Text;
+                    radek.bufPExt = merPExtCheckBox.Checked;
+                    radek.bufPC = merPCTextBox.Text;
+                    radek.bufIP = merIPTextBox.Text;
+                    radek.bufDatmer = dateTimePickerMer1.Text;
+                    radek.bufDone1 = merDone1.Checked;
+                    radek.bufDone2 = merDone2.Checked;
+                    radek.bufDone3 = merDone3.Checked;
+                    radek.bufFlagUriso = merFlagRizo.Text;
+                    radek.bufFlagPrurez = merPrurez.Text;                 
                     // Index 0 of the merOk lists is "Vyhovuje", so only that choice sets the flag.
-                    dsErr.bufOk1 = false; 
-                    if (merOk1.SelectedIndex == 0) dsErr.bufOk1 = true;
-                    dsErr.bufOk2 = false; 
-                    if (merOk2.SelectedIndex == 0) dsErr.bufOk2 = true;
-                    dsErr.bufOk3 = false; 
-                    if (merOk3.SelectedIndex == 0) dsErr.bufOk3 = true;
-                    dsErr.bufOk4 = false; 
-                    if (merOk4.SelectedIndex == 0) dsErr.bufOk4 = true;
-                    dsErr.bufPozn1 = merPozn1.Text; ;
-                    dsErr.bufPozn2 = merPozn2.Text;
-                    dsErr.bufPozn3 = merPozn3.Text; ;
-                    dsErr.bufPozn4 = merPozn4.Text;
+                    radek.bufOk1 = false; 
+                    if (merOk1.SelectedIndex == 0) radek.bufOk1 = true;
+                    radek.bufOk2 = false; 
+                    if (merOk2.SelectedIndex == 0) radek.bufOk2 = true;
+                    radek.bufOk3 = false; 
+                    if (merOk3.SelectedIndex == 0) radek.bufOk3 = true;
+                    radek.bufOk4 = false; 
+                    if (merOk4.SelectedIndex == 0) radek.bufOk4 = true;
+                    radek.bufPozn1 = merPozn1.Text; ;
+                    radek.bufPozn2 = merPozn2.Text;
+                    radek.bufPozn3 = merPozn3.Text; ;
+                    radek.bufPozn4 = merPozn4.Text;
 
                     buttonMer1.Enabled = false;
                     button3.Enabled = false;
@@ -2104,48 +2104,48 @@ namespace RevizeProfi
                 merPozn2.ReadOnly = true;
                 merPozn3.ReadOnly = true;
                 merPozn4.ReadOnly = true;
-                revizeprofiDS.BUFERRow dsErr = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(selNod.Tag));
+                revizeprofiDS.BUFERRow radek = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(selNod.Tag));
 
-                if (dsErr != null)
+                if (radek != null)
                 {
-                    dsErr.bufRp = merRpTextBox.Text;
-                    dsErr.bufRp10a = merRp10aTextBox.Text;
-                    dsErr.bufDu10a = merDu10aTextBox.Text;
-                    dsErr.bufRizol = merRizolTextBox.Text;
-                    dsErr.bufIna = merInaTextBox.Text;
-                    dsErr.bufInaDotyk = merInaDotykTextBox.Text;
-                    dsErr.bufIpe = merIpeTextBox.Text;
-                    dsErr.bufIpeExt = merIpeExtCheckBox.Checked;
-                    dsErr.bufIpeInv = merIpeInvTextBox.Text;
-                    dsErr.bufIpeDotyk = merIpeDotykTextBox.Text;
-                    dsErr.bufIroz = merIrozTextBox.Text;
-                    dsErr.bufIrozExt = merIrozExtCheckBox.Checked;
-                    dsErr.bufIrozInv = merIrozInvTextBox.Text;
-                    dsErr.bufIrozDotyk = merIrozDotykTextBox.Text;
-                    dsErr.bufPZ = merPZTextBox.Text;
-                    dsErr.bufPExt = merPExtCheckBox.Checked;
-                    dsErr.bufPC = merPCTextBox.Text;
-                    dsErr.bufIP = merIPTextBox.Text;
-                    dsErr.bufDatmer = dateTimePickerMer1.Text;
-                    dsErr.bufDone1 = merDone1.Checked;
-                    dsErr.bufDone2 = merDone2.Checked;
-                    dsErr.bufDone3 = merDone3.Checked;
-                    dsErr.bufFlagUriso = merFlagRizo.Text;
-                    dsErr.bufFlagPrurez = merPrurez.Text;
-                    dsErr.bufOk1 = false;
-                    if (merOk1.SelectedIndex == 0) dsErr.bufOk1 = true;
-                    dsErr.bufOk2 = false; 
-                    if (merOk2.SelectedIndex == 0) dsErr.bufOk2 = true;
-                    dsErr.bufOk3 = false; 
-                    if (merOk3.SelectedIndex == 0) dsErr.bufOk3 = true;
-                    dsErr.bufOk4 = false;
-                    if (merOk4.SelectedIndex == 0) dsErr.bufOk4 = true;
-                    dsErr.bufPozn1 = merPozn1.Text; ;
-                    dsErr.bufPozn2 = merPozn2.Text;
-                    dsErr.bufPozn3 = merPozn3.Text; ;
-                    dsErr.bufPozn4 = merPozn4.Text;
-                    dsErr.bufDatmer = dateTimePickerMer1.Text;
-                    selNod.Text = dsErr.bufSpotrebicIDText + " [" + dsErr.bufDatmer + "]";
+                    radek.bufRp = merRpTextBox.Text;
+                    radek.bufRp10a = merRp10aTextBox.Text;
+                    radek.bufDu10a = merDu10aTextBox.Text;
+                    radek.bufRizol = merRizolTextBox.Text;
+                    radek.bufIna = merInaTextBox.Text;
+                    radek.bufInaDotyk = merInaDotykTextBox.Text;
+                    radek.bufIpe = merIpeTextBox.Text;
+                    radek.bufIpeExt = merIpeExtCheckBox.Checked;
+                    radek.bufIpeInv = merIpeInvTextBox.Text;
+                    radek.bufIpeDotyk = merIpeDotykTextBox.Text;
+                    radek.bufIroz = merIrozTextBox.Text;
+                    radek.bufIrozExt = merIrozExtCheckBox.Checked;
+                    radek.bufIrozInv = merIrozInvTextBox.Text;
+                    radek.bufIrozDotyk = merIrozDotykTextBox.Text;
+                    radek.bufPZ = merPZTextBox.Text;
+                    radek.bufPExt = merPExtCheckBox.Checked;
+                    radek.bufPC = merPCTextBox.Text;
+                    radek.bufIP = merIPTextBox.Text;
+                    radek.bufDatmer = dateTimePickerMer1.Text;
+                    radek.bufDone1 = merDone1.Checked;
+                    radek.bufDone2 = merDone2.Checked;
+                    radek.bufDone3 = merDone3.Checked;
+                    radek.bufFlagUriso = merFlagRizo.Text;
+                    radek.bufFlagPrurez = merPrurez.Text;
+                    radek.bufOk1 = false;
+                    if (merOk1.SelectedIndex == 0) radek.bufOk1 = true;
+                    radek.bufOk2 = false; 
+                    if (merOk2.SelectedIndex == 0) radek.bufOk2 = true;
+                    radek.bufOk3 = false; 
+                    if (merOk3.SelectedIndex == 0) radek.bufOk3 = true;
+                    radek.bufOk4 = false;
+                    if (merOk4.SelectedIndex == 0) radek.bufOk4 = true;
+                    radek.bufPozn1 = merPozn1.Text; ;
+                    radek.bufPozn2 = merPozn2.Text;
+                    radek.bufPozn3 = merPozn3.Text; ;
+                    radek.bufPozn4 = merPozn4.Text;
+                    radek.bufDatmer = dateTimePickerMer1.Text;
+                    selNod.Text = radek.bufSpotrebicIDText + " [" + radek.bufDatmer + "]";
                     edituji = false;
                     button3.Enabled = false;
                     buttonMer1.Enabled = true;
@@ -2169,74 +2169,74 @@ namespace RevizeProfi
             button1.Enabled = true;
             if (selNod.Tag != null)
             {
-                revizeprofiDS.BUFERRow dsErr = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(selNod.Tag));
-                if (dsErr != null)
+                revizeprofiDS.BUFERRow radek = MainForm.revizeprofiDS.BUFER.FindBybufID(Convert.ToInt32(selNod.Tag));
+                if (radek != null)
                 {
                     edituji = true;
-                    merRpTextBox.Text = dsErr.bufRp;
+                    merRpTextBox.Text = radek.bufRp;
                     merRpTextBox.BackColor = System.Drawing.Color.White;
-                    merRp10aTextBox.Text = dsErr.bufRp10a;
+                    merRp10aTextBox.Text = radek.bufRp10a;
                     merRp10aTextBox.BackColor = System.Drawing.Color.White;
-                    merDu10aTextBox.Text = dsErr.bufDu10a;
+                    merDu10aTextBox.Text = radek.bufDu10a;
                     merDu10aTextBox.BackColor = System.Drawing.Color.White;
-                    merRizolTextBox.Text = dsErr.bufRizol;
+                    merRizolTextBox.Text = radek.bufRizol;
                     merRizolTextBox.BackColor = System.Drawing.Color.White;
-                    merInaTextBox.Text = dsErr.bufIna;
+                    merInaTextBox.Text = radek.bufIna;
                     merInaTextBox.BackColor = System.Drawing.Color.White;
-                    merInaDotykTextBox.Text = dsErr.bufInaDotyk;
+                    merInaDotykTextBox.Text = radek.bufInaDotyk;
                     merInaDotykTextBox.BackColor = System.Drawing.Color.White;
-                    merIpeTextBox.Text = dsErr.bufIpe;
+                    merIpeTextBox.Text = radek.bufIpe;
                     merIpeTextBox.BackColor = System.Drawing.Color.White;
-                    merIpeExtCheckBox.Checked = dsErr.bufIpeExt;
+                    merIpeExtCheckBox.Checked = radek.bufIpeExt;
                     merIpeExtCheckBox.Enabled = true;
-                    merIpeInvTextBox.Text = dsErr.bufIpeInv;
+                    merIpeInvTextBox.Text = radek.bufIpeInv;
                     merIpeInvTextBox.BackColor = System.Drawing.Color.White;
-                    merIpeDotykTextBox.Text = dsErr.bufIpeDotyk;
+                    merIpeDotykTextBox.Text = radek.bufIpeDotyk;
                     merIpeDotykTextBox.BackColor = System.Drawing.Color.White;
-                    merIrozTextBox.Text = dsErr.bufIroz;
+                    merIrozTextBox.Text = radek.bufIroz;
                     merIrozTextBox.BackColor = System.Drawing.Color.White;
-                    merIrozExtCheckBox.Checked = dsErr.bufIrozExt;
+                    merIrozExtCheckBox.Checked = radek.bufIrozExt;
                     merIrozExtCheckBox.Enabled = true;
-                    merIrozInvTextBox.Text = dsErr.bufIrozInv;
+                    merIrozInvTextBox.Text = radek.bufIrozInv;
                     merIrozInvTextBox.BackColor = System.Drawing.Color.White;
-                    merIrozDotykTextBox.Text = dsErr.bufIrozDotyk;
+                    merIrozDotykTextBox.Text = radek.bufIrozDotyk;
                     merIrozDotykTextBox.BackColor = System.Drawing.Color.White;
-                    merPZTextBox.Text = dsErr.bufPZ;
+                    merPZTextBox.Text = radek.bufPZ;
                     merPZTextBox.BackColor = System.Drawing.Color.White;
-                    merPExtCheckBox.Checked = dsErr.bufPExt;
+                    merPExtCheckBox.Checked = radek.bufPExt;
                     merPExtCheckBox.Enabled = true;
-                    merPCTextBox.Text = dsErr.bufPC;
+                    merPCTextBox.Text = radek.bufPC;
                     merPCTextBox.BackColor = System.Drawing.Color.White;
-                    merIPTextBox.Text = dsErr.bufIP;
+                    merIPTextBox.Text = radek.bufIP;
                     merIPTextBox.BackColor = System.Drawing.Color.White;
-                    dateTimePickerMer1.Text = dsErr.bufDatmer;
+                    dateTimePickerMer1.Text = radek.bufDatmer;
                     dateTimePickerMer1.Enabled = true;
-                    merDone1.Checked = dsErr.bufDone1;
+                    merDone1.Checked = radek.bufDone1;
                     merDone1.Enabled = true;
-                    merDone2.Checked = dsErr.bufDone2;
+                    merDone2.Checked = radek.bufDone2;
                     merDone2.Enabled = true;
-                    merDone3.Checked = dsErr.bufDone3;
+                    merDone3.Checked = radek.bufDone3;
                     merDone3.Enabled = true;
-                    merFlagRizo.Text = dsErr.bufFlagUriso;
+                    merFlagRizo.Text = radek.bufFlagUriso;
                     merFlagRizo.Enabled = true;
-                    merPrurez.Text = dsErr.bufFlagPrurez;
+                    merPrurez.Text = radek.bufFlagPrurez;
                     merPrurez.Enabled = true;
                     merOk1.Enabled = true;
-                    if (dsErr.bufOk1) merOk1.SelectedIndex = 0;
+                    if (radek.bufOk1) merOk1.SelectedIndex = 0;
                     else merOk1.SelectedIndex = 1; 
                     merOk2.Enabled = true;
-                    if (dsErr.bufOk2) merOk2.SelectedIndex = 0;
+                    if (radek.bufOk2) merOk2.SelectedIndex = 0;
                     else merOk2.SelectedIndex = 1;
                     merOk3.Enabled = true;
-                    if (dsErr.bufOk3) merOk3.SelectedIndex = 0;
+                    if (radek.bufOk3) merOk3.SelectedIndex = 0;
                     else merOk3.SelectedIndex = 1;
                     merOk4.Enabled = true;
-                    if (dsErr.bufOk4) merOk4.SelectedIndex = 0;
+                    if (radek.bufOk4) merOk4.SelectedIndex = 0;
                     else merOk4.SelectedIndex = 1;
-                    merPozn1.Text = dsErr.bufPozn1;
-                    merPozn2.Text = dsErr.bufPozn2;
-                    merPozn3.Text = dsErr.bufPozn3;
-                    merPozn4.Text = dsErr.bufPozn4;
+                    merPozn1.Text = radek.bufPozn1;
+                    merPozn2.Text = radek.bufPozn2;
+                    merPozn3.Text = radek.bufPozn3;
+                    merPozn4.Text = radek.bufPozn4;
                 }
             }
             edituji = false;

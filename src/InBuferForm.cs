@@ -637,9 +637,9 @@ namespace RevizeProfi
         private void CalcCS()
         {
             byte tchsum = 0;
-            byte chsum;
+            byte i;
             byte length = TxBuf[0];
-            for (chsum = 0; chsum < length; chsum++) tchsum += TxBuf[chsum];
+            for (i = 0; i < length; i++) tchsum += TxBuf[i];
             TxBuf[length] = (byte)(256 - tchsum);
         }
         /// <summary>

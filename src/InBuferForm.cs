@@ -1030,10 +1030,10 @@ namespace RevizeProfi
         /// Adds one record to BUFER using the current technician, instrument and supplier
         /// selections, and the date in the picker rather than a date from the instrument.
         /// </summary>
-        private void AddRadek(InBuferForm.DataMerak s)
+        private void AddRadek(InBuferForm.DataMerak mer)
         {
             revizeprofiDS.BUFERRow radek = MainForm.revizeprofiDS.BUFER.NewBUFERRow();
-            if (s.merId != null)
+            if (mer.merId != null)
             {
                 radek.bufTechnikID = Convert.ToByte(comboTechnik.SelectedValue);  
                 radek.bufRevID = Convert.ToByte(comboBoxRevex.SelectedValue);
@@ -1073,17 +1073,17 @@ namespace RevizeProfi
                         }
                     }
                 }
-                radek.bufSpotrebicIDText = s.merId;
+                radek.bufSpotrebicIDText = mer.merId;
                 radek.bufDatmer = dateTimePickerMer1.Text;
-                radek.bufRp = s.merRp;
-                radek.bufRp10a = s.merRp10a;
-                radek.bufDu10a = s.merDu10a;
-                radek.bufRizol = s.merRizol;
-                radek.bufIna = s.merIna;
-                radek.bufIpe = s.merIpe;
-                radek.bufIpeInv = s.merIpeInv;
-                radek.bufIroz = s.merIroz;
-                radek.bufIrozInv = s.merIrozinv;
+                radek.bufRp = mer.merRp;
+                radek.bufRp10a = mer.merRp10a;
+                radek.bufDu10a = mer.merDu10a;
+                radek.bufRizol = mer.merRizol;
+                radek.bufIna = mer.merIna;
+                radek.bufIpe = mer.merIpe;
+                radek.bufIpeInv = mer.merIpeInv;
+                radek.bufIroz = mer.merIroz;
+                radek.bufIrozInv = mer.merIrozinv;
                 // The power value from the instrument goes to bufPZ, and bufPC starts as "---".
                 radek.bufPC = "---";
 
@@ -1100,24 +1100,24 @@ namespace RevizeProfi
                 radek.bufDone1 = true;
                 radek.bufDone2 = false;
                 radek.bufDone3 = false;             
-                radek.bufFlagPrurez = s.merFlagPrurez;
-                radek.bufFlagUriso = s.merFlagUriso;                
+                radek.bufFlagPrurez = mer.merFlagPrurez;
+                radek.bufFlagUriso = mer.merFlagUriso;                
                 radek.bufHodDu10a = -1;
                 radek.bufHodIT = -1;
                 radek.bufHodIL = -1;
                 radek.bufHodRizol = -1;
                 radek.bufHodRp = -1;
                 radek.bufHodRp10a = -1;                
-                radek.bufIP = s.merIP;
+                radek.bufIP = mer.merIP;
                 radek.bufInaDotyk = "---";
                 radek.bufIpeDotyk = "---";
-                radek.bufIpeExt = s.merExt;
-                radek.bufIrozDotyk = s.merIrozDotyk;
-                radek.bufIrozExt = s.merExt;
-                radek.bufPExt = s.merExt;
+                radek.bufIpeExt = mer.merExt;
+                radek.bufIrozDotyk = mer.merIrozDotyk;
+                radek.bufIrozExt = mer.merExt;
+                radek.bufPExt = mer.merExt;
                 radek.bufPosupID = 255;
                 radek.bufDodID = Convert.ToByte(comboDodavatel.SelectedValue);
-                radek.bufPZ = s.merPc;
+                radek.bufPZ = mer.merPc;
                 MainForm.revizeprofiDS.BUFER.AddBUFERRow(radek);
             }
         }

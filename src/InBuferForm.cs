@@ -1232,19 +1232,19 @@ namespace RevizeProfi
             {
                 int nalezenoVStromu = 0;
                 Duplicity.Clear();
-                foreach (SpotrTMP dr in SpotrebStrom) //Strom
+                foreach (SpotrTMP spo in SpotrebStrom) //Strom
                 {
                     // Rows are matched by appliance ID text. No match files the row under the
                     // nezarazene folder, one match takes that path, and several matches ask the
                     // user.
-                    if (dr.spoTextID == drB.bufSpotrebicIDText)
+                    if (spo.spoTextID == drB.bufSpotrebicIDText)
                     {
                         nalezenoVStromu++;
-                        drB.bufLevel1 = dr.L1_TextID;
-                        drB.bufLevel2 = dr.L2_TextID;
-                        drB.bufLevel3 = dr.L3_TextID;
-                        drB.bufLevel4 = dr.L4_TextID;
-                        Duplicity.Add(dr);
+                        drB.bufLevel1 = spo.L1_TextID;
+                        drB.bufLevel2 = spo.L2_TextID;
+                        drB.bufLevel3 = spo.L3_TextID;
+                        drB.bufLevel4 = spo.L4_TextID;
+                        Duplicity.Add(spo);
                     }
                 }
                 if (nalezenoVStromu == 0)
@@ -1265,13 +1265,13 @@ namespace RevizeProfi
                         Iq.ClearItems();
                         for (int i = 0; i < Duplicity.Count; i++)
                         {
-                            SpotrTMP cb = (SpotrTMP)Duplicity[i];
+                            SpotrTMP spo = (SpotrTMP)Duplicity[i];
 
-                            string vypis = cb.L1_TextID;
+                            string vypis = spo.L1_TextID;
                             // Parts of one character or less are left out of the label.
-                            if (cb.L2_TextID.Length > 1) vypis += " / " + cb.L2_TextID;
-                            if (cb.L3_TextID.Length > 1) vypis += " / " + cb.L3_TextID;
-                            if (cb.L4_TextID.Length > 1) vypis += " / " + cb.L4_TextID;
+                            if (spo.L2_TextID.Length > 1) vypis += " / " + spo.L2_TextID;
+                            if (spo.L3_TextID.Length > 1) vypis += " / " + spo.L3_TextID;
+                            if (spo.L4_TextID.Length > 1) vypis += " / " + spo.L4_TextID;
                             if (drB.bufSpotrebicIDText.Length > 1) vypis += " / " + drB.bufSpotrebicIDText;
 
                             Iq.AddNewItem(vypis, i);
@@ -1286,12 +1286,12 @@ namespace RevizeProfi
 
                         if (choice == 0)
                         {
-                            SpotrTMP cb = (SpotrTMP)Duplicity[index];
+                            SpotrTMP spo = (SpotrTMP)Duplicity[index];
 
-                            drB.bufLevel1 = cb.L1_TextID;
-                            drB.bufLevel2 = cb.L2_TextID;
-                            drB.bufLevel3 = cb.L3_TextID;
-                            drB.bufLevel4 = cb.L4_TextID;
+                            drB.bufLevel1 = spo.L1_TextID;
+                            drB.bufLevel2 = spo.L2_TextID;
+                            drB.bufLevel3 = spo.L3_TextID;
+                            drB.bufLevel4 = spo.L4_TextID;
                         }
                         else
                         {

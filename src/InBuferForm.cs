@@ -1341,10 +1341,10 @@ namespace RevizeProfi
         /// instead. Node names start with 'S' for folders and 'P' for record nodes, and ZobrazUdaje
         /// only opens 'P' nodes that carry a Tag.
         /// </summary>
-        private void DalsiVetve(TreeNodeCollection ColNodes, int level, revizeprofiDS.BUFERRow sr, Boolean sportebic, int indx2)
+        private void DalsiVetve(TreeNodeCollection ColNodes, int level, revizeprofiDS.BUFERRow sr, Boolean rodicJeSpotrebic, int indx2)
         {
             TreeNode node = new TreeNode();
-            bool StavInit = true; bool sport = false; bool sport2 = false; bool tiskni = false;
+            bool novyUzel = true; bool bezUzlu = false; bool jeSpotrebic = false; bool tiskni = false;
             int imgIndex = (int)RevizeImageIndex.StromName;
 
             string nodSvoText = "";
@@ -1360,74 +1360,74 @@ namespace RevizeProfi
                     {
                         nodSvoText = "[" + sr.bufSpotrebicIDText + "]";
                         if (sr.bufDone1) tiskni = true;
-                        sport2 = true;
+                        jeSpotrebic = true;
                         imgIndex = 4;
                     }
-                    else sport = true;
+                    else bezUzlu = true;
                     break;
                 case 2:
                     if (sr.bufLevel2 != "")
                     {
                         nodSvoText = sr.bufLevel2;
                     }
-                    else if (!sportebic && sr.bufSpotrebicIDText != "")
+                    else if (!rodicJeSpotrebic && sr.bufSpotrebicIDText != "")
                     {
                         nodSvoText = "[" + sr.bufSpotrebicIDText + "]";
-                        sport2 = true;
+                        jeSpotrebic = true;
                         imgIndex = 4;
                         if (sr.bufDone1) tiskni = true;
                     }
-                    else sport = true;
+                    else bezUzlu = true;
                     break;
                 case 3:
                     if (sr.bufLevel3 != "")
                     {
                         nodSvoText = sr.bufLevel3;
                     }
-                    else if (!sportebic && sr.bufSpotrebicIDText != "")
+                    else if (!rodicJeSpotrebic && sr.bufSpotrebicIDText != "")
                     {
                         nodSvoText = "[" + sr.bufSpotrebicIDText + "]";
-                        sport2 = true;
+                        jeSpotrebic = true;
                         imgIndex = 4;
                         if (sr.bufDone1) tiskni = true;
                     }
-                    else sport = true;
+                    else bezUzlu = true;
                     break;
                 case 4:
                     if (sr.bufLevel4 != "")
                     {
                         nodSvoText = sr.bufLevel4;
                     }
-                    else if (!sportebic && sr.bufSpotrebicIDText != "")
+                    else if (!rodicJeSpotrebic && sr.bufSpotrebicIDText != "")
                     {
                         nodSvoText = "[" + sr.bufSpotrebicIDText + "]";
-                        sport2 = true;
+                        jeSpotrebic = true;
                         imgIndex = 4;
                         if (sr.bufDone1) tiskni = true;
                     }
-                    else sport = true;
+                    else bezUzlu = true;
                     break;
                 case 5:
-                    if (!sportebic && sr.bufSpotrebicIDText != "")
+                    if (!rodicJeSpotrebic && sr.bufSpotrebicIDText != "")
                     {
                         nodSvoText = "[" + sr.bufSpotrebicIDText + "]";
-                        sport2 = true;
+                        jeSpotrebic = true;
                         imgIndex = 4;
                         if (sr.bufDone1) tiskni = true;
                     }
-                    else sport = true;
+                    else bezUzlu = true;
                     break;
                 case 6:
-                    if (sportebic && sr.bufDone1)
+                    if (rodicJeSpotrebic && sr.bufDone1)
                     {
                         nodSvoText = sr.bufDatmer;
                         tiskni = true;
                         imgIndex = (int)RevizeImageIndex.MerName;
                     }
-                    else sport = true;
+                    else bezUzlu = true;
                     break;
             }
-            if (!sport)
+            if (!bezUzlu)
             {
                 node.Text = nodSvoText;
 
@@ -1448,13 +1448,13 @@ namespace RevizeProfi
                 {
                     if (node2.Text == node.Text)
                     {
-                        StavInit = false;
+                        novyUzel = false;
                         node.Name = node2.Name;
                         break;
                     }
                 }
 
-                if (StavInit)
+                if (novyUzel)
                 {
                     if (tiskni)
                         node.Name = "P" + node.Text;
@@ -1470,9 +1470,9 @@ namespace RevizeProfi
                     ColNodes.Add(node);
                     node.EnsureVisible();
                 }
-                // sport2 tells the next level that the appliance node is already placed, so no
-                // second appliance node is added below it.
-                if (!tiskni) DalsiVetve(ColNodes[node.Name].Nodes, level + 1, sr, sport2, indx2);
+                // jeSpotrebic tells the next level that the appliance node is already placed, so
+                // no second appliance node is added below it.
+                if (!tiskni) DalsiVetve(ColNodes[node.Name].Nodes, level + 1, sr, jeSpotrebic, indx2);
             }
         }
 

@@ -809,8 +809,8 @@ namespace RevizeProfi
                         else sr = ((Data[27] & 0x0F) * 256 + Data[28]).ToString();
                         // Bits 4 to 6 of byte 27 give codes 1 to 5, which map to the same texts as
                         // the merPrurez list. Any other code gives "---".
-                        byte cvr2 = (byte)(Data[27] & 0x70);
-                        switch (cvr2)
+                        byte kodPrurezu = (byte)(Data[27] & 0x70);
+                        switch (kodPrurezu)
                         {
                             case 0x10: mer.merFlagPrurez = "1.0"; break;
                             case 0x20: mer.merFlagPrurez = "1.5"; break;
@@ -2339,17 +2339,17 @@ namespace RevizeProfi
         private void sPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             int bytes = sPort.BytesToRead;
-            int utep = 0;
+            int zbytek = 0;
             // The test is > 63 so that filling exactly to the end, where RxCount + bytes is 64,
             // also takes this branch and leaves RxCount at 0 rather than 64.
             if (RxCount + bytes > 63)
             {
-                utep = RxCount + bytes - BufSize;
-                bytes = bytes - utep;
+                zbytek = RxCount + bytes - BufSize;
+                bytes = bytes - zbytek;
                 sPort.Read(RxBuf, RxCount, bytes);
                 RxCount = 0;
-                sPort.Read(RxBuf, RxCount, utep);
-                RxCount = utep;
+                sPort.Read(RxBuf, RxCount, zbytek);
+                RxCount = zbytek;
             }
             else
             {

@@ -2251,15 +2251,15 @@ namespace RevizeProfi
         /// </summary>
         private Boolean check_value(object sender, String limitKey)
         {
-            String pomStr = ((TextBox)sender).Text.Trim();
+            String text = ((TextBox)sender).Text.Trim();
             Boolean rslt = false;
-            pomStr = String.Join(null, System.Text.RegularExpressions.Regex.Split(pomStr, @"[^\d\.,]"));
-            if (pomStr != "")
+            text = String.Join(null, System.Text.RegularExpressions.Regex.Split(text, @"[^\d\.,]"));
+            if (text != "")
             {
-                pomStr = pomStr.Replace('.', ',');
+                text = text.Replace('.', ',');
                 try
                 {
-                    float val = Convert.ToSingle(pomStr);
+                    float val = Convert.ToSingle(text);
                     rslt = val < (float)mezniHodnoty[limitKey];
                 }
                 catch

@@ -161,7 +161,7 @@ namespace RevizeProfi
       DataView dv = MainForm.revizeprofiDS.STROM.DefaultView;
       dv.RowFilter = "treeRight - treeLeft = 1";
       DataTable filteredStrom = MainForm.fillSTROM(dv.ToTable());
-      DataTable joinedSPOTREBIC = SQLOps.SQLOps.Join((DataTable)MainForm.revizeprofiDS.SPOTREBIC, filteredStrom, "spoStromID", "treeID");
+      DataTable joinedSPOTREBIC = SQLOps.SQLOps.Join(MainForm.revizeprofiDS.SPOTREBIC, filteredStrom, "spoStromID", "treeID");
       joinedSPOTREBIC.TableName = "SPOTREBIC";
 
       RevizeReport.Load(joinedSPOTREBIC);

@@ -298,9 +298,9 @@ namespace RevizeProfi
         private void checkDu10A_CheckedChanged(object sender, EventArgs e)
         {
             this.textBoxDu10A.Enabled = this.checkDu10A.Checked;
-            float dupj10a;
-            float.TryParse(this.textBoxDu10A.Text, out dupj10a);
-            if (checkDu10A.Checked && dupj10a <= 0)
+            float du10a;
+            float.TryParse(this.textBoxDu10A.Text, out du10a);
+            if (checkDu10A.Checked && du10a <= 0)
             {
                 this.textBoxDu10A.Text = MainForm.Settings.Get("MezniHodnoty/Du10A", 0f).ToString();
             }

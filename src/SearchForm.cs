@@ -627,7 +627,7 @@ namespace RevizeProfi
         {
             ArrayList SQLWhereOne = new ArrayList();
             ArrayList SQLWhereMult = new ArrayList();
-            Hashtable dictSQLWhaere = new Hashtable();
+            Hashtable dictSQLWhere = new Hashtable();
             // With the location box unchecked the tree node is dropped and the customer combo
             // decides.
             if (this.checkBox1.Checked == false)
@@ -641,14 +641,14 @@ namespace RevizeProfi
             {
                 // find zakID
                 SQLWhereOne.Add(String.Format("zakID = {0}",comboZakaznik.SelectedValue));
-                dictSQLWhaere.Add("ZAKAZNIK", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
+                dictSQLWhere.Add("ZAKAZNIK", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
                 
                 SQLWhereOne.Clear();
                 SQLWhereOne.Add(String.Format("treeZakaznikID = {0}",comboZakaznik.SelectedValue));
                 // A node whose treeRight is treeLeft plus one has no children, so this keeps only
                 // the customer's leaf nodes.
                 SQLWhereOne.Add("treeRight - treeLeft = 1");
-                dictSQLWhaere.Add("STROM", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
+                dictSQLWhere.Add("STROM", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
             }
             else if(treeID > 0)
             {
@@ -659,7 +659,7 @@ namespace RevizeProfi
                 if(curRow != null)
                 {
                     SQLWhereOne.Add(String.Format("zakID = {0}", curRow.treeZakaznikID));
-                    dictSQLWhaere.Add("ZAKAZNIK",String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
+                    dictSQLWhere.Add("ZAKAZNIK",String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
 
                     SQLWhereOne.Clear();
                     SQLWhereOne.Add(String.Format("treeZakaznikID = {0}",curRow.treeZakaznikID));
@@ -667,7 +667,7 @@ namespace RevizeProfi
                     // since a descendant's interval lies inside the node's own.
                     SQLWhereOne.Add(String.Format("treeRight <= {0}",curRow.treeRight));
                     SQLWhereOne.Add(String.Format("treeLeft >= {0}",curRow.treeLeft));
-                    dictSQLWhaere.Add("STROM", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
+                    dictSQLWhere.Add("STROM", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
                 }
 
             }
@@ -734,10 +734,10 @@ namespace RevizeProfi
             // Keys are table names. A missing ZAKAZNIK or STROM key means no customer or tree
             // filter. Each key is added at most once per path, since Hashtable.Add throws on
             // duplicates.
-            dictSQLWhaere.Add("SPOTREBIC", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
+            dictSQLWhere.Add("SPOTREBIC", String.Join(" AND ", (string[])SQLWhereOne.ToArray(typeof(string))));
 
                 SearchViewForm searchViewForm = new SearchViewForm();
-                searchViewForm.sfiltr = dictSQLWhaere;
+                searchViewForm.sfiltr = dictSQLWhere;
                 // The result of the results window becomes this dialog's result.
                 this.DialogResult = searchViewForm.ShowDialog(this);
             this.Close();

@@ -148,24 +148,24 @@ namespace RevizeProfi
         {
             ProgressForm.StartProgressForm(7);
             // TreeRecalc fills treeLeft and treeRight before the tree is written.
-            MainForm.TreeRecalc((DataTable)MainForm.revizeprofiDS.STROM);
+            MainForm.TreeRecalc(MainForm.revizeprofiDS.STROM);
             // Tree rows refer to customers through treeZakaznikID, and appliances to tree rows
             // through spoStromID.
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.ZAKAZNIK);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.ZAKAZNIK);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.STROM);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.STROM);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.HODNOTY);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.HODNOTY);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.SPOTREBIC);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.SPOTREBIC);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.MERENI);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.MERENI);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.TECHNIK);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.TECHNIK);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.DODAVATEL);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.DODAVATEL);
             ProgressForm.Increment();
-            MainForm.REVIZEprofiData.Update((DataTable)MainForm.revizeprofiDS.PRISTROJ);
+            MainForm.REVIZEprofiData.Update(MainForm.revizeprofiDS.PRISTROJ);
             ProgressForm.Increment();
             ProgressForm.CloseProgressForm();
         }

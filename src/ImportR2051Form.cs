@@ -219,19 +219,19 @@ namespace RevizeProfi
         }
         private string NodesFindText(string text, TreeNodeCollection Nodes)
         {
-            string KeyF = "";
+            string klic = "";
             if (Nodes.Count > 0)
             {
                 foreach(TreeNode n in Nodes)
                 {
                     if (n.Text.ToUpperInvariant() == text.ToUpperInvariant())
                     {
-                        KeyF = n.Name;
+                        klic = n.Name;
                         break;
                     }
                 }
             }
-            return KeyF;
+            return klic;
         }
         public int InsertStromRow(int sParID, int zakID, string text, string pozn)
         {
@@ -259,7 +259,7 @@ namespace RevizeProfi
         }
         public void VlozPolozky(int oldZakID, int newZakID)
         {
-            string KeyF = "";
+            string klicSlozky = "";
             int zakID = newZakID;
 
             foreach (DataRow r in polTable.Select("klic_cust = '" + oldZakID.ToString() + "'"))
@@ -289,21 +289,21 @@ namespace RevizeProfi
                 {
                     // Folders are matched case-insensitively and the first match wins, so "Dílna"
                     // and "DÍLNA" share one folder.
-                    KeyF = tn.Nodes != null ? NodesFindText(paths[i], tn.Nodes) : "";
-                    if (KeyF == "")
+                    klicSlozky = tn.Nodes != null ? NodesFindText(paths[i], tn.Nodes) : "";
+                    if (klicSlozky == "")
                     {
                         // Node names encode the kind and ID: "Z" customer, "S" tree folder, "P"
                         // appliance. A folder directly under the customer gets parent ID 0.
                         int stromIDp = tn.Name[0] == 'S' ? int.Parse(tn.Name.Substring(1)) : 0;
                         stromID = this.InsertStromRow(stromIDp, zakID, paths[i], string.Empty);
-                        KeyF = "S" + stromID.ToString();
-                        tn.Nodes.Add(KeyF, paths[i], 1, 1);
+                        klicSlozky = "S" + stromID.ToString();
+                        tn.Nodes.Add(klicSlozky, paths[i], 1, 1);
                     }
                     else
                     {
-                        stromID = int.Parse(KeyF.Substring(1));
+                        stromID = int.Parse(klicSlozky.Substring(1));
                     }
-                    tn = tn.Nodes[KeyF];
+                    tn = tn.Nodes[klicSlozky];
                 }
                 // Message prefix for the log, e.g. "Firma/Provoz/Budova/[123]".
                 string errMsg = string.Format("{0}/{1}/[{2}]", slozky[zakID].Text, string.Join("/", paths, 0, istr), idText);
@@ -351,8 +351,8 @@ namespace RevizeProfi
                         {
                             DateTime datum;
                             DateTime.TryParse(mer["Datum"].ToString(), out datum);
-                            DataRow[] merr = MainForm.revizeprofiDS.MERENI.Select(string.Format(System.Globalization.CultureInfo.InvariantCulture, "merDatmer = #{0:MM/dd/yyyy HH:mm:ss}# and merSpotrebicID = '{1}'", datum, spoexID));
-                            if (merr.Length < 1)
+                            DataRow[] stejneMereni = MainForm.revizeprofiDS.MERENI.Select(string.Format(System.Globalization.CultureInfo.InvariantCulture, "merDatmer = #{0:MM/dd/yyyy HH:mm:ss}# and merSpotrebicID = '{1}'", datum, spoexID));
+                            if (stejneMereni.Length < 1)
                             {
                                 try
                                 {
@@ -594,21 +594,21 @@ namespace RevizeProfi
                     // parent name without its first letter is the tree ID.
                     int parID = Convert.ToInt32(cur.Parent.Name.Substring(1));
                     int spoID = Convert.ToInt32(cur.Name.Substring(1));
-                    DataRow[] spotPar = this.MainForm.revizeprofiDS.STROM.Select("treeParID = " + parID.ToString() + " AND treeZakaznikID = " + zakID.ToString());
-                    if (spotPar.Length > 0)
+                    DataRow[] podslozky = this.MainForm.revizeprofiDS.STROM.Select("treeParID = " + parID.ToString() + " AND treeZakaznikID = " + zakID.ToString());
+                    if (podslozky.Length > 0)
                     {
                         int newStromID = 0;
-                        DataRow[] Nar = this.MainForm.revizeprofiDS.STROM.Select("treeParID = " + parID.ToString() + " AND treeText = 'Nové umístění' AND treeZakaznikID = " + zakID.ToString());
-                        if (Nar.Length == 0)
+                        DataRow[] noveUmisteni = this.MainForm.revizeprofiDS.STROM.Select("treeParID = " + parID.ToString() + " AND treeText = 'Nové umístění' AND treeZakaznikID = " + zakID.ToString());
+                        if (noveUmisteni.Length == 0)
                         {
                             newStromID = InsertStromRow(parID, zakID, "Nové umístění", "");
                         }
                         else
                         {
-                            newStromID = (int)Nar[0]["treeID"];
+                            newStromID = (int)noveUmisteni[0]["treeID"];
                         }
-                        revizeprofiDS.SPOTREBICRow ro = this.MainForm.revizeprofiDS.SPOTREBIC.FindByspoID(spoID);
-                        ro.spoStromID = newStromID;
+                        revizeprofiDS.SPOTREBICRow spoRow = this.MainForm.revizeprofiDS.SPOTREBIC.FindByspoID(spoID);
+                        spoRow.spoStromID = newStromID;
                         // Stops after the first moved appliance, because this call handles a
                         // single leaf node.
                         return;
@@ -617,9 +617,9 @@ namespace RevizeProfi
             }
             else 
             {
-                foreach (TreeNode dor in cur.Nodes)
+                foreach (TreeNode child in cur.Nodes)
                 {
-                    WalkTree(dor, zakID);
+                    WalkTree(child, zakID);
                 }
             }
         }

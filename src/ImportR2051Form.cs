@@ -297,7 +297,7 @@ namespace RevizeProfi
                         int stromIDp = tn.Name[0] == 'S' ? int.Parse(tn.Name.Substring(1)) : 0;
                         stromID = this.InsertStromRow(stromIDp, zakID, paths[i], string.Empty);
                         klicSlozky = "S" + stromID.ToString();
-                        tn.Nodes.Add(klicSlozky, paths[i], 1, 1);
+                        tn.Nodes.Add(klicSlozky, paths[i], (int)RevizeImageIndex.StromName, (int)RevizeImageIndex.StromName);
                     }
                     else
                     {

@@ -18,11 +18,7 @@ namespace RevizeProfi
 
             tn2 = (TreeNode)y;
 
-            int nResult = 0;
-
-            nResult = string.Compare(tn1.Text, tn2.Text, true);
-
-            return nResult;
+            return string.Compare(tn1.Text, tn2.Text, true);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace RevizeProfi
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TabPage tabPage3;
-		private System.Windows.Forms.Label labeSpo24;
+		private System.Windows.Forms.Label labelSpo24;
 		private System.Windows.Forms.Label label25;
 		private System.Windows.Forms.ComboBox comboSpoPostup;
 		private System.Windows.Forms.DateTimePicker datePickerSpo1;
@@ -381,7 +381,7 @@ namespace RevizeProfi
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
-            this.labeSpo24 = new System.Windows.Forms.Label();
+            this.labelSpo24 = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
             this.comboSpoPostup = new System.Windows.Forms.ComboBox();
             this.datePickerSpo1 = new System.Windows.Forms.DateTimePicker();
@@ -472,7 +472,7 @@ namespace RevizeProfi
             // tabPage1
             // 
             this.tabPage1.Controls.Add(this.comboBox1);
-            this.tabPage1.Controls.Add(this.labeSpo24);
+            this.tabPage1.Controls.Add(this.labelSpo24);
             this.tabPage1.Controls.Add(this.label25);
             this.tabPage1.Controls.Add(this.comboSpoPostup);
             this.tabPage1.Controls.Add(this.datePickerSpo1);
@@ -523,14 +523,14 @@ namespace RevizeProfi
             this.comboBox1.Size = new System.Drawing.Size(71, 21);
             this.comboBox1.TabIndex = 84;
             // 
-            // labeSpo24
+            // labelSpo24
             // 
-            this.labeSpo24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labeSpo24.Location = new System.Drawing.Point(266, 258);
-            this.labeSpo24.Name = "labeSpo24";
-            this.labeSpo24.Size = new System.Drawing.Size(128, 13);
-            this.labeSpo24.TabIndex = 83;
-            this.labeSpo24.Text = "Kontrolovat lim. hod.";
+            this.labelSpo24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.labelSpo24.Location = new System.Drawing.Point(266, 258);
+            this.labelSpo24.Name = "labelSpo24";
+            this.labelSpo24.Size = new System.Drawing.Size(128, 13);
+            this.labelSpo24.TabIndex = 83;
+            this.labelSpo24.Text = "Kontrolovat lim. hod.";
             // 
             // label25
             // 

@@ -101,7 +101,7 @@ namespace RevizeProfi
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "REVIZEprofi - Import z R2051";
-            this.Load += new System.EventHandler(this.ImportExportForm_Load);
+            this.Load += new System.EventHandler(this.ImportR2051Form_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

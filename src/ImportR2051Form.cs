@@ -624,7 +624,7 @@ namespace RevizeProfi
             }
         }
 
-        private void ImportExportForm_Load(object sender, EventArgs e)
+        private void ImportR2051Form_Load(object sender, EventArgs e)
         {
             // The form must be shown with the main form as its owner; every database call goes
             // through MainForm.

@@ -763,7 +763,7 @@ namespace RevizeProfi
             }
         }
 
-        private void button1_Click(Object sender, EventArgs e)
+        private void buttonMZ_Click(Object sender, EventArgs e)
         {
             MezniHodnotyForm mhodForm = new MezniHodnotyForm();
 

@@ -127,7 +127,7 @@ namespace RevizeProfi {
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.treeView1 = new MWControls.MWTreeView();
             this.panelSpotrebic = new System.Windows.Forms.Panel();
-            this.labeSpo24 = new System.Windows.Forms.Label();
+            this.labelSpo24 = new System.Windows.Forms.Label();
             this.btnSpoLimity = new MS.Buttons.CycleButton();
             this.stateImages = new System.Windows.Forms.ImageList(this.components);
             this.label25 = new System.Windows.Forms.Label();
@@ -1431,7 +1431,7 @@ namespace RevizeProfi {
             // 
             // panelSpotrebic
             // 
-            this.panelSpotrebic.Controls.Add(this.labeSpo24);
+            this.panelSpotrebic.Controls.Add(this.labelSpo24);
             this.panelSpotrebic.Controls.Add(this.btnSpoLimity);
             this.panelSpotrebic.Controls.Add(this.label25);
             this.panelSpotrebic.Controls.Add(this.comboSpoPostup);
@@ -1479,14 +1479,14 @@ namespace RevizeProfi {
             this.panelSpotrebic.Size = new System.Drawing.Size(599, 561);
             this.panelSpotrebic.TabIndex = 0;
             // 
-            // labeSpo24
+            // labelSpo24
             // 
-            this.labeSpo24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labeSpo24.Location = new System.Drawing.Point(33, 347);
-            this.labeSpo24.Name = "labeSpo24";
-            this.labeSpo24.Size = new System.Drawing.Size(128, 13);
-            this.labeSpo24.TabIndex = 41;
-            this.labeSpo24.Text = "Kontrolovat lim. hod.";
+            this.labelSpo24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.labelSpo24.Location = new System.Drawing.Point(33, 347);
+            this.labelSpo24.Name = "labelSpo24";
+            this.labelSpo24.Size = new System.Drawing.Size(128, 13);
+            this.labelSpo24.TabIndex = 41;
+            this.labelSpo24.Text = "Kontrolovat lim. hod.";
             // 
             // btnSpoLimity
             // 
@@ -1545,7 +1545,7 @@ namespace RevizeProfi {
             this.buttonMZ.TabIndex = 36;
             this.buttonMZ.Text = "Limity";
             this.buttonMZ.UseVisualStyleBackColor = true;
-            this.buttonMZ.Click += new System.EventHandler(this.button1_Click);
+            this.buttonMZ.Click += new System.EventHandler(this.buttonMZ_Click);
             // 
             // datePickerSpo1
             // 

@@ -271,7 +271,7 @@ namespace RevizeProfi
         /// No access modifier is written, so C# makes this field private.
         /// </summary>
         ImageList stateImages;
-		private Label labeSpo24;
+		private Label labelSpo24;
         /// <summary>
         /// Public, unlike the other detail panels, so this panel can be reached from outside the
         /// form.

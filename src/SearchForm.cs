@@ -447,7 +447,7 @@ namespace RevizeProfi
             this.bSearchCancel.TabIndex = 4;
             this.bSearchCancel.Text = "&Zrušit";
             this.bSearchCancel.UseVisualStyleBackColor = true;
-            this.bSearchCancel.Click += new System.EventHandler(this.button2_Click);
+            this.bSearchCancel.Click += new System.EventHandler(this.bSearchCancel_Click);
             // 
             // bSearchOk
             // 
@@ -539,7 +539,7 @@ namespace RevizeProfi
 
         public int TreeID { set { this.treeID = value; } }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void bSearchCancel_Click(object sender, EventArgs e)
         {
             Close();
         }

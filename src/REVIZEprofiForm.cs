@@ -58,10 +58,6 @@ namespace RevizeProfi
 
 		private System.Windows.Forms.ToolStripLabel toolStripLabel1;
 		private System.Windows.Forms.ToolStripLabel toolStripLabel2;
-		/// <summary>
-		/// Public field, so code outside this form can reach the tree directly, not only through
-		/// the form's own handlers.
-		/// </summary>
 		public MWControls.MWTreeView treeView1;
 
 		private System.Windows.Forms.Panel panelSlozka;
@@ -213,10 +209,6 @@ namespace RevizeProfi
 		private System.Windows.Forms.Button buttonMerMZ;
 		private System.Windows.Forms.Button buttonMZ;
 		private System.Windows.Forms.ComboBox merDodavatel;
-        /// <summary>
-        /// Public dataset field. Any code holding the form can read or replace it, so do not assume
-        /// only this class touches it.
-        /// </summary>
         public revizeprofiDS revizeprofiDS;
         private Label label25;
         private ComboBox comboSpoPostup;
@@ -229,9 +221,6 @@ namespace RevizeProfi
         private ToolStripMenuItem oAplikaciToolStripMenuItem;
         private CheckBox merDoneAll;
         private ComboBox merOkAll;
-        /// <summary>
-        /// Public, so other code can use the same images when it builds tree nodes for treeView1.
-        /// </summary>
         public ImageList imageList1;
         private ToolStripMenuItem vyhledatMenuItem;
         private ToolStripMenuItem vyhledatPopMenuItem;
@@ -246,10 +235,6 @@ namespace RevizeProfi
         private ToolStripMenuItem umístěníToolStripMenuItem;
         private ToolStripMenuItem vyhledatSlkToolStripMenuItem;
         private ToolStripMenuItem vyhledatProšléSpotřebičeToolStripMenuItem;
-		/// <summary>
-		/// Public data source field. It can be reassigned from outside the form, and it is null
-		/// until something assigns it.
-		/// </summary>
 		public SqlCeRevizeDataSource REVIZEprofiData;
         private ToolStripMenuItem exportCSVMenuItem;
         private ToolStripMenuItem importCSVMenuItem;
@@ -257,53 +242,21 @@ namespace RevizeProfi
         private ToolStripSeparator toolStripMenuItem14;
         private ToolStripMenuItem nápovědaToolStripMenuItem1;
         private ToolStripSeparator toolStripMenuItem12;
-        /// <summary>
-        /// Button type from MS.Buttons, while the other buttons on the form are plain Windows Forms
-        /// buttons.
-        /// </summary>
         private CycleButton btnSpoLimity;
-		/// <summary>
-		/// Public settings field. It is null until assigned, and no initializer is given here.
-		/// </summary>
 		public XmlSettings Settings;
 
-        /// <summary>
-        /// No access modifier is written, so C# makes this field private.
-        /// </summary>
         ImageList stateImages;
 		private Label labelSpo24;
-        /// <summary>
-        /// Public, unlike the other detail panels, so this panel can be reached from outside the
-        /// form.
-        /// </summary>
         public Panel panelSpotrebic;
         private ToolStripMenuItem zakImportCSVMenuItem;
         private ToolStripSeparator toolStripMenuItem16;
         private ToolStripMenuItem zakExportCSVMenuItem;
 
-        /// <summary>
-        /// Starts as null. Code reading it must handle the case where no node has been stored yet.
-        /// </summary>
         private TreeNode lastNode;
-        /// <summary>
-        /// Until assigned, this holds the enum's zero value, whether or not RightsEnum names a
-        /// member for zero.
-        /// </summary>
         private RightsEnum Rights;
-        /// <summary>
-        /// The initializer matches the default for bool, so the form always starts in the
-        /// not-connected state.
-        /// </summary>
         private bool Connected = false;
 
-        /// <summary>
-        /// Not initialized here, so it stays null until assigned. Indexing or reading Length before
-        /// then throws a NullReferenceException.
-        /// </summary>
         private string[] arrFlagRizo;
-        /// <summary>
-        /// Same rule as arrFlagRizo: it is null until assigned, and any access before then throws.
-        /// </summary>
         private string[] arrPrurez;
 
 		#region dispose

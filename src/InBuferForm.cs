@@ -2054,9 +2054,9 @@ namespace RevizeProfi
                     if (merOk3.SelectedIndex == 0) radek.bufOk3 = true;
                     radek.bufOk4 = false; 
                     if (merOk4.SelectedIndex == 0) radek.bufOk4 = true;
-                    radek.bufPozn1 = merPozn1.Text; ;
+                    radek.bufPozn1 = merPozn1.Text;
                     radek.bufPozn2 = merPozn2.Text;
-                    radek.bufPozn3 = merPozn3.Text; ;
+                    radek.bufPozn3 = merPozn3.Text;
                     radek.bufPozn4 = merPozn4.Text;
 
                     buttonMer1.Enabled = false;
@@ -2140,9 +2140,9 @@ namespace RevizeProfi
                     if (merOk3.SelectedIndex == 0) radek.bufOk3 = true;
                     radek.bufOk4 = false;
                     if (merOk4.SelectedIndex == 0) radek.bufOk4 = true;
-                    radek.bufPozn1 = merPozn1.Text; ;
+                    radek.bufPozn1 = merPozn1.Text;
                     radek.bufPozn2 = merPozn2.Text;
-                    radek.bufPozn3 = merPozn3.Text; ;
+                    radek.bufPozn3 = merPozn3.Text;
                     radek.bufPozn4 = merPozn4.Text;
                     radek.bufDatmer = dateTimePickerMer1.Text;
                     selNod.Text = radek.bufSpotrebicIDText + " [" + radek.bufDatmer + "]";

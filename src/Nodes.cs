@@ -8,7 +8,7 @@ namespace RevizeProfi
     /// </summary>
     class RevizeNode
     {
-        #region Promìnné
+        #region Proměnné
         private RevizeNodeType _typ;
         private object _ID;
         #endregion
@@ -76,7 +76,7 @@ namespace RevizeProfi
     //==================================================================
     internal class RevizeNodeSpotrebic : RevizeNode
     {
-        #region Promìnné
+        #region Proměnné
         private bool _stav;
         #endregion
         #region public metody

@@ -256,9 +256,9 @@ namespace RevizeProfi
 
             // Next revision = revision date + interval in whole months, e.g. 7.9.2006 with
             // interval 12 gives 7.9.2007. AddMonths clamps to month end, so 31.1. + 1 gives 28. or
-            // 29.2. As on the main form, only a positive interval that stays within the calendar
-            // gives a next revision.
-            if (this.spoChanges.ContainsKey("spoInterval") && this.datePickerSpo1.Value != this.datePickerSpo1.MinDate
+            // 29.2. As on the main form, only a positive interval gives a next revision (one left
+            // out above stays 0), and only while it stays within the calendar.
+            if (this.datePickerSpo1.Value != this.datePickerSpo1.MinDate
                 && interval > 0 && interval <= (DateTime.MaxValue.Year - this.datePickerSpo1.Value.Year) * 12)
                 this.spoChanges["spoRevizenext"] = this.datePickerSpo1.Value.AddMonths(interval);
 
